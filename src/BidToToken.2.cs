@@ -1,0 +1,219 @@
+using DalneVo.App_Code;
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Windows.Input;
+using Cursors = System.Windows.Forms.Cursors;
+using Keys = System.Windows.Forms.Keys;
+
+namespace DalneVo
+{
+    public partial class BidToToken : Form
+    {
+        /// <summary>
+        /// Builds the ticket data from the service reply and the on-screen bet boxes, then shows
+        /// the matching report in a new ReportForm. If no box holds a bet, no report form is
+        /// opened.
+        /// </summary>
+        private void btnView_Click(object sender, EventArgs e)
+        {
+            OnlineCasinoDataSet dsCasino = new OnlineCasinoDataSet();
+            ServiceReference1.Service1Client wsCasino = new ServiceReference1.Service1Client();
+            try
+            {
+                // The reply is one comma-separated record of thirteen fields in the column order
+                // used below. A shorter reply throws on indexing and is swallowed by the empty
+                // catch, leaving tblToken with no row.
+                String sdresutl = wsCasino.FillFirstDataset(Token);
+                if (sdresutl != string.Empty)
+                {
+                    String V = sdresutl;
+                    char[] delimiterChars = { ',' };
+                    string[] words = V.Split(delimiterChars);
+
+                    dsCasino.tblToken.Rows.Clear();
+                    DataRow drowToken = dsCasino.tblToken.NewRow();
+                    drowToken["Id"] = words[0].ToString(); ;
+                    drowToken["TokenId"] = words[1].ToString();
+                    drowToken["AjentId"] = words[2].ToString();
+                    drowToken["Mode"] = words[3].ToString();
+                    drowToken["N00_99"] = words[4].ToString();
+                    drowToken["L0_9"] = words[5].ToString();
+                    drowToken["R0_9"] = words[6].ToString();
+                    drowToken["CurPoint"] = words[7].ToString();
+                    drowToken["BetPoint"] = words[8].ToString();
+                    drowToken["BalPoint"] = words[9].ToString();
+                    drowToken["Status"] = words[10].ToString();
+                    drowToken["Date"] = words[11].ToString();
+                    drowToken["RecTimeStamp"] = words[12].ToString();
+                    dsCasino.tblToken.Rows.Add(drowToken);
+
+                }
+            }
+            catch { }
+            finally
+            {
+                wsCasino.Close();
+            }
+            /*Set Amounts in Temp Table*/
+            dsCasino.TokenBets.Rows.Clear();
+
+            // Only boxes whose text is exactly "0" are skipped. Any other text, including empty,
+            // goes to Convert.ToInt32, and a non-numeric value throws before any report is shown.
+            for (int i = 0; i < 100; i++)
+            {
+                if (txtbet[i].Text != "0")
+                {
+                    DataRow drowToken = dsCasino.TokenBets.NewRow();
+                    drowToken["TokenId"] = Token;
+                    // Numbers 0 to 99 are padded to two digits, so 7 is stored as "07".
+                    drowToken["Number"] = i.ToString("00");
+                    drowToken["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    dsCasino.TokenBets.Rows.Add(drowToken);
+                }
+            }
+            for (int i = 0; i < 10; i++)
+            {
+                if (txtleft[i].Text != "0")
+                {
+                    DataRow drowToken = dsCasino.TokenBets.NewRow();
+                    drowToken["TokenId"] = Token;
+                    // Left single-digit bets are keyed "A_0" to "A_9", and right bets "B_0" to
+                    // "B_9", which keeps them apart from the two-digit numbers.
+                    drowToken["Number"] = "A_" + i;
+                    drowToken["BetAmount"] = Convert.ToInt32(txtleft[i].Text);
+                    dsCasino.TokenBets.Rows.Add(drowToken);
+                }
+            }
+            for (int i = 0; i < 10; i++)
+            {
+                if (txtright[i].Text != "0")
+                {
+                    DataRow drowToken = dsCasino.TokenBets.NewRow();
+                    drowToken["TokenId"] = Token;
+                    drowToken["Number"] = "B_" + i;
+                    drowToken["BetAmount"] = Convert.ToInt32(txtright[i].Text);
+                    dsCasino.TokenBets.Rows.Add(drowToken);
+                }
+            }
+            if (dsCasino.TokenBets.Rows.Count > 0)
+                try
+                {
+                    string Firm = "";
+                    // Firm stays empty for any mode other than MORNING or EVENING, in any letter
+                    // case.
+                    if (Mode.ToUpper() == "MORNING")
+                        Firm = "बॉम्बे" + "               GALI" +
+                               "                    दिन";
+                    else if (Mode.ToUpper() == "EVENING")
+                        Firm = ("बॉम्बे" + "              DISAWAR" + "               रात");
+                    var frm = new ReportForm();
+                    frm.Show();
+
+                    int BarWidth = Convert.ToInt32("180");
+                    int BarHeight = Convert.ToInt32("50");
+
+                    b.Alignment = BarcodeLib.AlignmentPositions.CENTER;
+                    BarcodeLib.TYPE type;
+                    BarcodeLib.TYPE type2 = BarcodeLib.TYPE.CODE128B;
+                    type = type2;
+                    try
+                    {
+                        if (type != BarcodeLib.TYPE.UNSPECIFIED)
+                        {
+                            b.IncludeLabel = false;
+                            b.RotateFlipType =
+                            (RotateFlipType)Enum.Parse(typeof(RotateFlipType), "rotatenoneflipnone", true);
+                            b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
+
+                            DataRow row = dsCasino.ImagePrint.NewRow();
+                            // Only the part of Token from index 5 onward is encoded. A Token
+                            // shorter than five characters makes Substring throw, and the message
+                            // box shows the error.
+                            row["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black,
+                                Color.White, BarWidth,
+                                BarHeight));
+                            dsCasino.ImagePrint.Rows.Add(row);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
+                    // Any Printer value other than "3.0" selects the 2-inch layout.
+                    if (ClassSession.Printer == "3.0")
+                    {
+                        var rpt = new BetTokenAmounts();
+                        rpt.Load(".BetTokenAmounts.rpt");
+                        // The text is wrapped in single quotes so the formula field reads it as a
+                        // string literal.
+                        rpt.DataDefinition.FormulaFields["Firm"].Text = "'" + Firm + "'";
+                        rpt.SetDataSource(dsCasino);
+                        frm.crystalReportViewer1.ReportSource = rpt;
+                        frm.crystalReportViewer1.RefreshReport();
+                    }
+                    else
+                    {
+                        var rpt = new Printer_2inch.BetTokenAmounts();
+                        rpt.Load(".Printer_2inch/BetTokenAmounts.rpt");
+                        rpt.DataDefinition.FormulaFields["Firm"].Text = "'" + Firm + "'";
+                        rpt.SetDataSource(dsCasino);
+                        frm.crystalReportViewer1.ReportSource = rpt;
+                        frm.crystalReportViewer1.RefreshReport();
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                }
+        }
+
+        private void txt_tokenId_TextChanged(object sender, EventArgs e)
+        {
+            // The ticket's amounts are loaded only once the typed text reaches ten characters, so
+            // partial entry does not query the service.
+            if (txt_tokenId.Text != string.Empty && txt_tokenId.Text.Length >= 10)
+                LoadAmounts(txt_tokenId.Text);
+
+            // Token follows every edit, even below ten characters, so View uses whatever is
+            // currently typed.
+            Token = txt_tokenId.Text;
+        }
+
+        private void rbPending_Click(object sender, EventArgs e)
+        {
+            ServiceReference1.Service1Client wsCasino = new ServiceReference1.Service1Client();
+            try
+            {
+                String V = "";
+                // The request is ticket, status, user name, designation and a trailing 1, joined
+                // by commas. The status word is sent spelled exactly as written here.
+                if (rbRecived.Checked)
+                    V = txt_tokenId.Text + ",Recived," + ClassSession.Uname + "," + ClassSession.Designation + ",1";
+                else
+                    V = txt_tokenId.Text + ",Pending," + ClassSession.Uname + "," + ClassSession.Designation + ",1";
+                var op = wsCasino.Get_AmtRecived(V);
+                lbl_update.Text = op;
+            }
+
+            catch (Exception ex)
+            {
+            }
+            finally
+            { }
+        }
+
+        /// <summary>
+        ///     Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
