@@ -22,6 +22,8 @@ namespace DalneVo.App_Code
         static int _Timmer_BaharO;
         static string _FontSizeMsg;
         static bool _MsgSort=true;        
+        static string _Printer;
+        static string _OldId;
 
         public static string SessionId
         {
@@ -119,6 +121,18 @@ namespace DalneVo.App_Code
         {
             set { _MsgSort = value; }
             get { return _MsgSort; }
+        }
+
+        public static string Printer
+        {
+            set { _Printer = value; }
+            get { return _Printer; }
+        }
+
+        public static string OldId
+        {
+            set { _OldId = value; }
+            get { return _OldId; }
         }
     }
 }

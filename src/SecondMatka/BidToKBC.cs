@@ -291,6 +291,7 @@ namespace DalneVo.SecondMatka
         private Label label24;
         private TextBox txt100;
         private Label label25;
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// disposing is true only on an explicit Dispose call. Managed components are released only

@@ -431,4 +431,184 @@ namespace DalneVo.ServiceReference1 {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/UpdateCommission", ReplyAction="http://tempuri.org/IService1/UpdateCommissionResponse")]
         string UpdateCommission(string value);
     }
+    
+    /// <summary>
+    /// The data contract that GetDataUsingDataContract names; no call in this program sends it.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="CompositeType")]
+    public partial class CompositeType : object {
+    }
+    
+    /// <summary>
+    /// Client for IService1. The parameterless constructor takes its endpoint from the client
+    /// section of App.config, by the contract's ConfigurationName; each caller closes it when done.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class Service1Client : global::System.ServiceModel.ClientBase<DalneVo.ServiceReference1.IService1> {
+        
+        public Service1Client() {
+        }
+        
+        public string LoginUser(string value) {
+            return base.Channel.LoginUser(value);
+        }
+        
+        public string BindEmp(string Value) {
+            return base.Channel.BindEmp(Value);
+        }
+        
+        public string TokenBid(string value) {
+            return base.Channel.TokenBid(value);
+        }
+        
+        public string Message(string value) {
+            return base.Channel.Message(value);
+        }
+        
+        public string TokenSearch(string value) {
+            return base.Channel.TokenSearch(value);
+        }
+        
+        public string LoadWinning(string value) {
+            return base.Channel.LoadWinning(value);
+        }
+        
+        public string PattiMorning(string value, string val) {
+            return base.Channel.PattiMorning(value, val);
+        }
+        
+        public string PMessage(string value) {
+            return base.Channel.PMessage(value);
+        }
+        
+        public string LoadPValuesSingleUser(string UserId) {
+            return base.Channel.LoadPValuesSingleUser(UserId);
+        }
+        
+        public string PatteBid(string value) {
+            return base.Channel.PatteBid(value);
+        }
+        
+        public string PatteTokenSearch(string value) {
+            return base.Channel.PatteTokenSearch(value);
+        }
+        
+        public string LoadPattaWinning(string value) {
+            return base.Channel.LoadPattaWinning(value);
+        }
+        
+        public string GetAmount(string value) {
+            return base.Channel.GetAmount(value);
+        }
+        
+        public string GetReceiveblerow(string Recivedid, string PontTransferId, string Amount) {
+            return base.Channel.GetReceiveblerow(Recivedid, PontTransferId, Amount);
+        }
+        
+        public string GetRecRejectrow(string ToAccountNo, string PontTransferId, string Amount) {
+            return base.Channel.GetRecRejectrow(ToAccountNo, PontTransferId, Amount);
+        }
+        
+        public string GetTranferrejectrow(string ToAccountNo, string PontTransferId, string Amount) {
+            return base.Channel.GetTranferrejectrow(ToAccountNo, PontTransferId, Amount);
+        }
+        
+        public string GetSesstionId(string UserID) {
+            return base.Channel.GetSesstionId(UserID);
+        }
+        
+        public string PointTransferCheck(string stringID_Pass) {
+            return base.Channel.PointTransferCheck(stringID_Pass);
+        }
+        
+        public string PointTransferCheskAmount(string strint_strs) {
+            return base.Channel.PointTransferCheskAmount(strint_strs);
+        }
+        
+        public string ExitGameUpdate(string Uname, string Desingnation) {
+            return base.Channel.ExitGameUpdate(Uname, Desingnation);
+        }
+        
+        public string ChangePin_Password(string stringID_Pass) {
+            return base.Channel.ChangePin_Password(stringID_Pass);
+        }
+        
+        public string rectable(string UserID) {
+            return base.Channel.rectable(UserID);
+        }
+        
+        public string tratable(string UserID) {
+            return base.Channel.tratable(UserID);
+        }
+        
+        public string SearchPatteWinning(string Previous) {
+            return base.Channel.SearchPatteWinning(Previous);
+        }
+        
+        public string NotAdminWin(string value) {
+            return base.Channel.NotAdminWin(value);
+        }
+        
+        public string TakePattaValues(string value) {
+            return base.Channel.TakePattaValues(value);
+        }
+        
+        public string UpdateTimmer(string Designation, int Timer, int type) {
+            return base.Channel.UpdateTimmer(Designation, Timer, type);
+        }
+        
+        public string Get_A_T_ON(string updateGame) {
+            return base.Channel.Get_A_T_ON(updateGame);
+        }
+        
+        public string Get_AmtRecived(string updateGame) {
+            return base.Channel.Get_AmtRecived(updateGame);
+        }
+        
+        public string AutothrowMatkawinning() {
+            return base.Channel.AutothrowMatkawinning();
+        }
+        
+        public string NotKBCWin(string value) {
+            return base.Channel.NotKBCWin(value);
+        }
+        
+        public string SearchKBCWinning(string Previous) {
+            return base.Channel.SearchKBCWinning(Previous);
+        }
+        
+        public string KBCSubmit(string PQuery, string PArray) {
+            return base.Channel.KBCSubmit(PQuery, PArray);
+        }
+        
+        public string TakeKBCValues(string value) {
+            return base.Channel.TakeKBCValues(value);
+        }
+        
+        public string KBCBid(string value) {
+            return base.Channel.KBCBid(value);
+        }
+        
+        public string LoadKBCWinning(string value) {
+            return base.Channel.LoadKBCWinning(value);
+        }
+        
+        public string KBCTokenSearch(string value) {
+            return base.Channel.KBCTokenSearch(value);
+        }
+        
+        public string FillKBCDataset(string value) {
+            return base.Channel.FillKBCDataset(value);
+        }
+        
+        public string FillPattaDataset(string value) {
+            return base.Channel.FillPattaDataset(value);
+        }
+        
+        public string FillFirstDataset(string value) {
+            return base.Channel.FillFirstDataset(value);
+        }
+    }
 }
