@@ -22,14 +22,14 @@ namespace DalneVo
             ServiceReference1.Service1Client wsCasino = new ServiceReference1.Service1Client();
             try
             {
-                // The reply is one comma-separated record of thirteen fields in the column order
+                // The reply is one '@'-separated record of thirteen fields in the column order
                 // used below. A shorter reply throws on indexing and is swallowed by the empty
                 // catch, leaving tblToken with no row.
                 String sdresutl = wsCasino.FillFirstDataset(Token);
                 if (sdresutl != string.Empty)
                 {
                     String V = sdresutl;
-                    char[] delimiterChars = { ',' };
+                    char[] delimiterChars = { '@' };
                     string[] words = V.Split(delimiterChars);
 
                     dsCasino.tblToken.Rows.Clear();

@@ -266,7 +266,7 @@ namespace DalneVo
             DalneVo.ServiceReference1.Service1Client log = new ServiceReference1.Service1Client();
             try
             {
-                // The service returns one comma-separated record, read by position into the
+                // The service returns one '@'-separated record, read by position into the
                 // tblToken row below. Any fault in the call or in the split, such as fewer than 13
                 // fields, is swallowed by the empty catch. The receipt then prints without a
                 // header row.
@@ -274,7 +274,7 @@ namespace DalneVo
                 if (token != string.Empty)
                 {
                     string rec = token;
-                    string[] rec1 = rec.Split(',');
+                    string[] rec1 = rec.Split('@');
                     ds.tblToken.Rows.Clear();
                     DataRow dr = ds.tblToken.NewRow();
                     dr["Id"] = rec1[0].ToString();

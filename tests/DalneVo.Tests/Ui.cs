@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DalneVo.Tests
+{
+    /// <summary>Finds and drives controls by name, as a user reaches them.</summary>
+    static class Ui
+    {
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        public static string Text(Control root, string name)
+        {
+            return Find<Control>(root, name).Text;
+        }
+
+        public static void Type(Control root, string name, string text)
+        {
+            Find<Control>(root, name).Text = text;
+            Application.DoEvents();
+        }
+
+        public static void Click(Control root, string name)
+        {
+            Control control = Find<Control>(root, name);
+            Assert(control.CanSelect, name + " can't be clicked");
+            if (control is RadioButton) ((RadioButton)control).PerformClick();
+            else ((IButtonControl)control).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>What the action writes to standard output, where the report stand-in prints.</summary>
+        public static string Printed(Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try { action(); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
+        }
+
+        public static T Opened<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        public static void CloseAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        static void Assert(bool condition, string message)
+        {
+            if (!condition) throw new InvalidOperationException(message);
+        }
+    }
+}
