@@ -348,13 +348,7 @@ namespace DalneVo
             // Nothing is printed when every bet, left and right value is "0".
             if (ds.TokenBets.Rows.Count > 0)
             {
-                string firm = "";
-                // Any Mode other than MORNING or EVENING leaves the firm heading empty on the
-                // receipt.
-                if (Mode.ToUpper() == "MORNING")
-                    firm = "बॉम्बे                 GALI                      दिन";
-                else if (Mode.ToUpper() == "EVENING")
-                   firm = "बॉम्बे               DISAWAR               रात";
+                string firm = Firm(Mode);
 
                 // The barcode image is 180 by 50 pixels.
                 int W = Convert.ToInt32("180");
@@ -435,6 +429,21 @@ namespace DalneVo
             }
         }
 
+
+        /// <summary>
+        /// The firm heading printed on a Matka receipt for its mode.
+        /// </summary>
+        internal static string Firm(string Mode)
+        {
+            string firm = "";
+            // Any Mode other than MORNING or EVENING leaves the firm heading empty on the
+            // receipt.
+            if (Mode.ToUpper() == "MORNING")
+                firm = "बॉम्बे                 GALI                      दिन";
+            else if (Mode.ToUpper() == "EVENING")
+               firm = "बॉम्बे               DISAWAR               रात";
+            return firm;
+        }
 
          public static byte[] ImageToByte2(Image img)
         {
