@@ -38,6 +38,10 @@ namespace DalneVo.Tests
                         picture.Save(Path.Combine(scratch, "C:\\\\MK\\\\" + relative.Replace("/", "\\\\")));
             }
             Directory.SetCurrentDirectory(scratch);
+            // Mono's HttpWebRequest posts a continuation to the synchronization context that
+            // Windows Forms installs on the UI thread, which is then blocked in the service call
+            // waiting for it: the call hangs until its timeout. Without that context it completes.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             server = new SoapServer(GameState.Load(Seed), Program.DefaultAddress);
             server.Start();
         }
