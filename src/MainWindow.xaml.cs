@@ -102,6 +102,7 @@ namespace DalneVo {
 
 
             InitializeComponent();
+            frm_firstpage.MainForm = this;
             // HTTP posts, including WCF calls over HTTP, are sent without first waiting for a
             // 100-Continue reply from the server.
             System.Net.ServicePointManager.Expect100Continue = false;

@@ -462,6 +462,7 @@ namespace DalneVo
         private void GetPointTranferWindow()
         {
             pointtrfer pointtran = new pointtrfer();
+            pointtran.MenuForm = this;
             pointtran.ShowDialog();
             pointtran.Focus();
             App_Code.ClassSession.UpdateGame = true;
@@ -472,6 +473,7 @@ namespace DalneVo
         private void GetChangePinPassowrd()
         {
             ChangePassword ChgePass = new ChangePassword();
+            ChgePass.MenuForm = this;
             ChgePass.ShowDialog();
             ChgePass.Focus();
             App_Code.ClassSession.UpdateGame = true;
