@@ -155,7 +155,7 @@ namespace Service1Stub
         {
             Member m = Find(f[0]);
             if (m != null && m.Expired) return "EXPIRED";
-            if (m == null || f.Length < 2 || m.Password != f[1]) return "Invalid";
+            if (m == null || m.Password != f[1]) return "Invalid";
             m.Session = (++lastSession).ToString();
             return "OK," + m.Designation + ",16.0,@," + m.Session + "," + m.Printer;
         }
@@ -283,13 +283,18 @@ namespace Service1Stub
         string Take(int game, string value)
         {
             string[] f = value.Split('#');
-            Token t = f.Length < 2 ? null : Get(game, f[1]);
+            Token t = Get(game, f[1]);
             if (t == null || t.Taken || Winning(t) == 0) return "ERROR";
             Find(t.Owner).Balance += Winning(t);
             t.Taken = true;
             return "OK";
         }
 
+        /// <summary>
+        /// The round just drawn: open number, seconds left in the new round, the member's winning.
+        /// Until a draw, and once the last draw is more than ten seconds old (a round the caller
+        /// was not counting down), the round is not drawn yet: ERROR.
+        /// </summary>
         string SearchWinning(int game, string uname)
         {
             Round round = Tick(game);

@@ -88,9 +88,7 @@ namespace Service1Stub
                 XElement call = XDocument.Parse(body).Root.Element(XName.Get("Body", SoapNs)).Elements().First();
                 string op = call.Name.LocalName;
                 List<string> args = call.Elements().Select(e => e.Value).ToList();
-                string result;
-                lock (this)
-                    result = State.Call(op, args);
+                string result = State.Call(op, args);
                 reply = new XElement(XName.Get(op + "Response", ServiceNs),
                     new XElement(XName.Get(op + "Result", ServiceNs), result)).ToString(SaveOptions.DisableFormatting);
             }

@@ -20,13 +20,13 @@ namespace DalneVo.Tests
     {
         static readonly string Seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt");
         readonly SoapServer server;
+        readonly string scratch = Path.Combine(Path.GetTempPath(), "dalnevo-tests-" + Guid.NewGuid().ToString("N"));
 
         public StandIn()
         {
             string art = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(art, "art", "MK"))) art = Path.GetDirectoryName(art.TrimEnd('/'));
             art = Path.Combine(art, "art", "MK");
-            string scratch = Path.Combine(Path.GetTempPath(), "dalnevo-tests-" + Guid.NewGuid().ToString("N"));
             foreach (string file in Directory.GetFiles(art, "*", SearchOption.AllDirectories))
             {
                 string relative = file.Substring(art.Length + 1);
@@ -81,6 +81,7 @@ namespace DalneVo.Tests
         public void Dispose()
         {
             server.Stop();
+            Directory.Delete(scratch, true);
         }
     }
 
