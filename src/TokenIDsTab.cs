@@ -35,6 +35,7 @@ namespace DalneVo
             TabPage page = new TabPage(title);
             page.Name = "tab" + title.Replace(" ", "");
             viewer.TopLevel = false;
+            viewer.Dock = DockStyle.Fill;
             viewer.Visible = true;
             page.Controls.Add(viewer);
             tabTokens.TabPages.Add(page);

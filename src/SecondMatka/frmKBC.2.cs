@@ -66,8 +66,8 @@ namespace DalneVo.SecondMatka
                 string name = i < 100 ? i.ToString("00") : (i < 110 ? "A" : "B") + ((i % 10 + 1) % 10);
                 int row = i < 100 ? i / 10 : (i < 110 ? 10 : 11);
                 Label label = new Label();
-                label.Location = new Point(12 + (i % 10) * 52, 8 + row * 44);
-                label.Size = new Size(46, 16);
+                label.Location = new Point(12 + (i % 10) * 52, 6 + row * 44);
+                label.Size = new Size(46, 18);
                 label.Text = name;
                 label.TextAlign = ContentAlignment.MiddleCenter;
                 txtbet[i] = new TextBox();

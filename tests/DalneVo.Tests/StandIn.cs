@@ -24,6 +24,13 @@ namespace DalneVo.Tests
 
         public StandIn()
         {
+            // The forms are laid out in Trebuchet MS, which Linux lacks; fontconfig would put the
+            // wider DejaVu Sans in its place and Windows Forms' font scaling would widen the forms.
+            // Liberation Sans (Debian's fonts-liberation) is about as wide as Trebuchet MS.
+            Directory.CreateDirectory(scratch);
+            File.WriteAllText(Path.Combine(scratch, "fonts.conf"), "<fontconfig><include ignore_missing=\"yes\">/etc/fonts/fonts.conf</include>"
+                + "<alias binding=\"same\"><family>Trebuchet MS</family><prefer><family>Liberation Sans</family></prefer></alias></fontconfig>");
+            Environment.SetEnvironmentVariable("FONTCONFIG_FILE", Path.Combine(scratch, "fonts.conf"));
             string art = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(art, "art", "MK"))) art = Path.GetDirectoryName(art.TrimEnd('/'));
             art = Path.Combine(art, "art", "MK");

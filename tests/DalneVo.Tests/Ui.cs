@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -28,6 +29,9 @@ namespace DalneVo.Tests
         {
             Control control = Find<Control>(root, name);
             Assert(control.CanSelect, name + " can't be clicked");
+            Rectangle shown = control.Parent.RectangleToScreen(control.Bounds);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+                Assert(parent.RectangleToScreen(parent.ClientRectangle).Contains(shown), name + " lies outside " + parent.Name);
             if (control is RadioButton) ((RadioButton)control).PerformClick();
             else ((IButtonControl)control).PerformClick();
             Application.DoEvents();
