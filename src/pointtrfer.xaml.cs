@@ -213,10 +213,10 @@ namespace DalneVo
             char ch = e.Text.ToCharArray().First();
             switch (ch)
             {
-                case 'P':
-                case 's':
-                case 'S' :
-                case 'p': e.Handled = false;
+                case 'M':
+                case 'k':
+                case 'K' :
+                case 'm': e.Handled = false;
                     break;
                 default : e.Handled = !Char.IsNumber(ch) && !Char.IsControl(ch);
                     break;               
@@ -419,7 +419,7 @@ namespace DalneVo
                             resultptr = vv;
                     else if (vv == "ERROR")
                         Application.Exit();
-                    else Ptrmsg.Text = vv;                    
+                    else resultptr = vv;                    
                                        
                 }
 
