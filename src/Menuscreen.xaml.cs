@@ -982,7 +982,6 @@ namespace DalneVo
         }
         private void logoutglow_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            Close();
         }
 
         private void refreshglow_ImageFailed(object sender, ExceptionRoutedEventArgs e)
