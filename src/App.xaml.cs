@@ -9,13 +9,14 @@ namespace DalneVo
     {
         public App()
         {
-            // Any exception that reaches the dispatcher ends the process with exit code 0, with
-            // nothing shown or logged.
+            // Any exception that reaches the dispatcher is shown, then ends the process with exit
+            // code 1.
             Dispatcher.UnhandledException += OnDispatcherUnhandledException;
         }
         void OnDispatcherUnhandledException(object sender, System.Windows.Threading.DispatcherUnhandledExceptionEventArgs e)
         {
-            Environment.Exit(0);
+            MessageBox.Show(e.Exception.Message);
+            Environment.Exit(1);
         }
     }
 }

@@ -66,6 +66,7 @@ namespace DalneVo
         protected override void OnClosed(EventArgs e)
         {
             timer_ptmsg.Stop();
+            base.OnClosed(e);
         }
 
         /// <summary>
@@ -315,11 +316,16 @@ namespace DalneVo
                  }
                  else
                  {
-                     // The input filter keeps this box to digits, but a value above int.MaxValue
-                     // still throws an OverflowException. Nothing catches it here, so it reaches
-                     // the caller.
-                     int amtCheck = Convert.ToInt32(txtamt.Text);
-                     if (amtCheck == 0)
+                     // A value above int.MaxValue, or one holding a space, is refused here.
+                     int amtCheck;
+                     if (!int.TryParse(txtamt.Text, out amtCheck))
+                     {
+                         Ptrmsg.Text = "Confirm Box Not Proper";
+                         txtamt.Text = string.Empty;
+                         timer_ptmsg.Start();
+                         return false;
+                     }
+                     else if (amtCheck == 0)
                      {
                          Ptrmsg.Text = "Zero Points not allowed";
                          txtamt.Text = string.Empty;
@@ -395,11 +401,11 @@ namespace DalneVo
                          // change, "ERROR" to shut down, or a message that is shown as it is.
                          resultptr = logging.ChangePin_Password(transferdata);
                          if (resultptr == "0")
-                             resultptr = "Password Change Successfully!";
+                             Ptrmsg.Text = "Password Change Successfully!";
                          else if (resultptr == "1")
-                             resultptr = "Pin Change Successfully!";
+                             Ptrmsg.Text = "Pin Change Successfully!";
                          else if (resultptr == "ERROR")
-                             System.Windows.Forms.Application.Exit();
+                             Environment.Exit(0);
                          else
                              Ptrmsg.Text = resultptr;
                  }
@@ -418,7 +424,7 @@ namespace DalneVo
 
                       flagreq = false;
                   }
-                    if (resultptr == "1")
+                    else if (resultptr == "1")
                     {
                         txttomember.Text = string.Empty;
                         txtamt.Text = string.Empty;

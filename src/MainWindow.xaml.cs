@@ -226,7 +226,7 @@ namespace DalneVo {
                 }
             }
             catch {
-                return true;
+                return false;
             }
         }
 
@@ -245,6 +245,7 @@ namespace DalneVo {
 
         protected override void OnClosed(EventArgs e) {
             blink_msg.Stop();
+            base.OnClosed(e);
         }
 
         private void blink_msg_Tick(object sender, EventArgs e) {
@@ -605,7 +606,8 @@ namespace DalneVo {
                 string JJOO = service1obj.AutothrowMatkawinning();
             }
             catch (Exception) {
-
+                txtmsg.Text = "Could Not Connect To Server";
+                blink_msg.Start();
             }
             finally {
                 service1obj.Close();

@@ -136,8 +136,9 @@ namespace DalneVo
         }
         protected override void OnClosed(EventArgs e)
         {
-            // Stops the blink timer so that it does not tick against a closed window.
+            // Stops the blink and poll timers so that they do not tick against a closed window.
             timer_menumsg.Stop();
+            UpdateAmount.Stop();
             base.OnClosed(e);
         }
 
@@ -225,7 +226,7 @@ namespace DalneVo
                 this.Cursor = System.Windows.Input.Cursors.Hand;
                 UpdateReceiveButton();
             }
-            else if (P.X >= 869 && P.X <= 956 && P.Y >= 483 && P.Y <= 522)
+            else if (P.X >= 825 && P.X <= 915 && P.Y >= 465 && P.Y <= 500)
             {
                 if (flaggigpreq) return;
                 this.Cursor = System.Windows.Input.Cursors.Hand;
@@ -237,7 +238,7 @@ namespace DalneVo
                 this.Cursor = System.Windows.Input.Cursors.Hand;
                 UpdateRefreshButton();
             }
-            else if (P.X >= 416 && P.X <= 507 && P.Y >= 483 && P.Y <= 509)
+            else if (P.X >= 380 && P.X <= 470 && P.Y >= 465 && P.Y <= 500)
             {
                 if (flaggigpreq) return;
                 this.Cursor = System.Windows.Input.Cursors.Hand;
@@ -343,7 +344,7 @@ namespace DalneVo
                 }
                 frmPatti.ShowDialog();
             }
-            catch { }
+            catch (Exception ex) { menumsg.Text = ex.Message; timer_menumsg.Start(); }
             finally
             {
             }
@@ -356,16 +357,15 @@ namespace DalneVo
             App_Code.ClassSession.UpdateGame = true;
             try
             {
-                // ShowDialog blocks, so OnKBCLoad runs for non-admin users only after the game
-                // window has closed.
-                frmCroc.ShowDialog();
-
+                // For non-admin users the game is loaded before ShowDialog blocks the menu.
                 if (ClassSession.Designation.ToUpper() != "ADMIN")
                 {
                     frmCroc.OnKBCLoad();
                 }
+
+                frmCroc.ShowDialog();
             }
-            catch { }
+            catch (Exception ex) { menumsg.Text = ex.Message; timer_menumsg.Start(); }
             finally
             {
             }
@@ -386,12 +386,13 @@ namespace DalneVo
             // GetBalance returns "ERROR" only when an exception was caught.
             do
             {
-                if (GetBalance() != "ERROR") Flag = true;
+                stgmsg = GetBalance();
+                if (stgmsg != "ERROR") Flag = true;
                 Cnt++;
                 if (Cnt >= 3) Flag = true;
             } while (!Flag);
-            // Cnt reaches 3 only after the third attempt, and then the failure message blinks.
-            if (Cnt == 3) { menumsg.Text = "Could Not Connect To Server"; timer_menumsg.Start(); return; }
+            // The failure message blinks only when the last attempt failed too.
+            if (stgmsg == "ERROR") { menumsg.Text = "Could Not Connect To Server"; timer_menumsg.Start(); return; }
         }
         string GetBalance()
         {
@@ -740,7 +741,7 @@ namespace DalneVo
                         }
                     }
                 }
-                catch (Exception x) { }
+                catch (Exception) { throw; }
                 finally
                 {
                     // Each service client is closed in finally, so a failed call still releases
@@ -770,7 +771,7 @@ namespace DalneVo
                         }
                     }
                 }
-                catch (Exception x) { }
+                catch (Exception) { throw; }
                 finally
                 {
                     ddd.Close();

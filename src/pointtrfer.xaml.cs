@@ -58,6 +58,8 @@ namespace DalneVo
         protected override void OnClosed(EventArgs e)
         {
             timer_ptmsg.Stop();
+            logging.Abort();
+            base.OnClosed(e);
         }
 
         void txttomember_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -321,7 +323,14 @@ namespace DalneVo
                 timer_ptmsg.Start();
                 return false;
             }
-            int amt = Convert.ToInt32(txtamt.Text);
+            int amt;
+            if (!int.TryParse(txtamt.Text, out amt))
+            {
+                Ptrmsg.Text = "Points Not Proper";
+                txtamt.Text = string.Empty;
+                timer_ptmsg.Start();
+                return false;
+            }
 
             if (amt == 0)
             {
@@ -332,7 +341,17 @@ namespace DalneVo
             }
 
             string bal = txtpin.Password + "," + ClassSession.Uname;
-            string resp = logging.PointTransferCheck(bal);
+            string resp;
+            try
+            {
+                resp = logging.PointTransferCheck(bal);
+            }
+            catch (Exception)
+            {
+                Ptrmsg.Text = "Could Not Connect To Server";
+                timer_ptmsg.Start();
+                return false;
+            }
 
             if (resp != "ERROR")
             {
@@ -418,7 +437,7 @@ namespace DalneVo
                     if (vv == "1")           
                             resultptr = vv;
                     else if (vv == "ERROR")
-                        Application.Exit();
+                        Environment.Exit(0);
                     else resultptr = vv;                    
                                        
                 }

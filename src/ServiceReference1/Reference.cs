@@ -75,7 +75,7 @@ public struct DEVMODE1 {
     /// </summary>
     public short dmLogPixels;
     
-    public short dmBitsPerPel;
+    public int dmBitsPerPel;
     
     public int dmPelsWidth;
     
