@@ -386,7 +386,7 @@ namespace DalneVo.PatteGame
             catch { }
             finally
             {
-                ss.Close();
+                if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
             }
         }
 
@@ -424,10 +424,10 @@ namespace DalneVo.PatteGame
                     btnDisplay.Source = new BitmapImage(new Uri("C:\\MK\\Taash\\" + sa[6].ToString() + ".png"));
                 }
             }
-            catch (Exception) {}
+            catch (Exception ex) { txtMessage.Text = ex.Message.ToString(); }
             finally
             {
-                ss.Close();
+                if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
             }
             
         } 
@@ -494,7 +494,7 @@ namespace DalneVo.PatteGame
                     catch (Exception) { }
                     finally
                     {
-                        s.Close();
+                        if (s.State == System.ServiceModel.CommunicationState.Faulted) s.Abort(); else s.Close();
                     }
                 }
             }
@@ -517,6 +517,7 @@ namespace DalneVo.PatteGame
                     {
                         balpoint += betamt;
                         betamt = 0;
+                        VisibleFalse();
                         txtScore.Text = balpoint.ToString("0.00");
                         txtScore.Text = (balpoint + betamt).ToString("0.00");
                         imaSLiderCount = 0;
@@ -573,7 +574,7 @@ namespace DalneVo.PatteGame
                         catch (Exception ex) { }
                         finally
                         {
-                            ss.Close();
+                            if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
                         }
                     }
                 }
@@ -608,7 +609,7 @@ namespace DalneVo.PatteGame
                                 Bet.Play();
                             }
                         }
-                        else
+                        else if (int.Parse(txtButt[b].Text) + increment <= 5000)
                         {
                             balpoint -= increment;
                             txtButt[b].Text = (int.Parse(txtButt[b].Text) + increment).ToString();
@@ -699,10 +700,10 @@ namespace DalneVo.PatteGame
                                     if (ss1 == "LogOut") EXITfinalGame();
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { txtMessage.Text = ex.Message.ToString(); }
                     finally
                     {
-                        ss.Close();
+                        if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
                     }
                 }
                 else
@@ -725,7 +726,7 @@ namespace DalneVo.PatteGame
             { }
             finally
             {
-                ss.Close();
+                if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
                 if (txt == "OK") System.Environment.Exit(0);
             }
         }
@@ -804,10 +805,10 @@ namespace DalneVo.PatteGame
                         if (win == "OK") timertake.Start();
                     }
                 }
-                catch { }
+                catch { takeamount = true; }
                 finally
                 {
-                    ss.Close();
+                    if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
                 }
                 TopPatteOpen();
             }
@@ -938,10 +939,11 @@ namespace DalneVo.PatteGame
                         errorcnt++;
                         if (errorcnt > 3)
                             break;
+                        Thread.Sleep(1000);
                     }
                     finally
                     {
-                        ss.Close();
+                        if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
                     }
                 }
 

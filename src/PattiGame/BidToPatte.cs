@@ -107,7 +107,7 @@ namespace DalneVo.PattiGame
                 {
                     // The first 12 fields are stakes in card order, so field i goes to txtbet[i].
                     // A reply with fewer fields, or a stake that is not an integer, lands in the
-                    // catch below, and the boxes filled before it keep their new values.
+                    // catch below, which resets every box to "0" and shows the error.
                     string[] str = Output.Split(',');
                     int total = 0;
                     for (int i = 0; i < 12; i++)
@@ -169,10 +169,13 @@ namespace DalneVo.PattiGame
             }
             catch (Exception ex)
             {
+                for (int i = 0; i < 12; i++)
+                    txtbet[i].Text = "0";
+                MessageBox.Show(ex.Message);
             }
             finally
             {
-                proxy.Close();
+                if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
             }
         }
 
@@ -213,25 +216,26 @@ namespace DalneVo.PattiGame
                     ds.tblToken.Rows.Add(drnew);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             finally
             {
-                proxyToken.Close();
+                if (proxyToken.State == System.ServiceModel.CommunicationState.Faulted) proxyToken.Abort(); else proxyToken.Close();
             }
             ds.TokenBets.Rows.Clear();
             for (int i = 0; i < 12; i++)
             {
-                // The test is an exact text match, so only a box holding "0" is skipped. Number is
-                // the box index 0 to 11.
-                if (txtbet[i].Text != "0")
+                // A box whose text is not a whole number above zero, such as the "0.00" it shows
+                // before a token loads, is skipped. Number is the box index 0 to 11.
+                int stake;
+                if (int.TryParse(txtbet[i].Text, out stake) && stake != 0)
                 {
                     DataRow drnew = ds.TokenBets.NewRow();
                     drnew["TokenId"] = Token;
                     drnew["Number"] = i;
-                    drnew["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    drnew["BetAmount"] = stake;
                     ds.TokenBets.Rows.Add(drnew);
                 }
             }
@@ -291,6 +295,7 @@ namespace DalneVo.PattiGame
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
@@ -336,6 +341,7 @@ namespace DalneVo.PattiGame
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
@@ -413,23 +419,24 @@ namespace DalneVo.PattiGame
                     ds.tblToken.Rows.Add(drnew);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             finally
             {
-                proxyToken.Close();
+                if (proxyToken.State == System.ServiceModel.CommunicationState.Faulted) proxyToken.Abort(); else proxyToken.Close();
             }
             ds.TokenBets.Rows.Clear();
             for (int i = 0; i < 12; i++)
             {
-                if (txtbet[i].Text != "0")
+                int stake;
+                if (int.TryParse(txtbet[i].Text, out stake) && stake != 0)
                 {
                     DataRow drnew = ds.TokenBets.NewRow();
                     drnew["TokenId"] = Token;
                     drnew["Number"] = i;
-                    drnew["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    drnew["BetAmount"] = stake;
                     ds.TokenBets.Rows.Add(drnew);
                 }
             }
@@ -498,6 +505,7 @@ namespace DalneVo.PattiGame
 
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -508,11 +516,13 @@ namespace DalneVo.PattiGame
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             // The lookup starts only once ten or more characters are typed, and every later
-            // keystroke repeats it. Token is updated even for shorter text, so print and view use
-            // whatever is in the box.
+            // keystroke repeats it. Token follows only a looked-up id, so print and view keep the
+            // stakes and the id of the same token.
             if (txt_tokenId.Text != string.Empty && txt_tokenId.Text.Length >= 10)
+            {
                 LoadAmounts(txt_tokenId.Text);
-            Token = txt_tokenId.Text;
+                Token = txt_tokenId.Text;
+            }
         }
 
         /// <summary>
@@ -536,9 +546,11 @@ namespace DalneVo.PattiGame
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
+                if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
             }
         }
     }

@@ -40,6 +40,15 @@ namespace DalneVo.PattiGame
             btnPrint.Focus();
         }
 
+        /// <summary>
+        /// Releases the window's service client.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            logging.Abort();
+            base.OnClosed(e);
+        }
+
         private void image1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             // The session timer flag is cleared before closing, as on Escape.
@@ -152,8 +161,7 @@ namespace DalneVo.PattiGame
                         {
                             // Each bet row gets the picture for its number, padded to two digits:
                             // Number 7 loads "C:\MK\Open No\07.png". A missing file throws, and
-                            // the outer catch ends the method with no message while the report
-                            // window stays open.
+                            // the outer catch shows it while the report window stays open.
                             ds.TokenBets.Rows[i]["Image"] = (ReadImage(@"C:\MK\Open No\" + int.Parse(ds.TokenBets.Rows[i]["Number"].ToString()).ToString("00") + ".png"));
                         }
 
@@ -177,7 +185,7 @@ namespace DalneVo.PattiGame
                         rf.crystalReportViewer1.Refresh();
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 finally
                 {
 
@@ -216,8 +224,8 @@ namespace DalneVo.PattiGame
                     if (_fillpattadataset != string.Empty)
                     {
                         // The reply is '@'-separated and needs at least ten fields in the order
-                        // below. Fewer fields throw inside the try, and the catch leaves tblToken
-                        // cleared with no row.
+                        // below. Fewer fields throw inside the try, and the catch shows it and
+                        // leaves tblToken cleared with no row.
                         string[] _datatable = _fillpattadataset.Split('@');
 
                         ds.tblToken.Rows.Clear();
@@ -238,9 +246,9 @@ namespace DalneVo.PattiGame
                         ds.tblToken.Rows.Add(main);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -314,6 +322,7 @@ namespace DalneVo.PattiGame
                         betp.SetDataSource(ds);
                         // Prints one uncollated copy. Page bounds of 0 and 0 print every page.
                         betp.PrintToPrinter(1, false, 0, 0);
+                        betp.Dispose();
                     }
                     else
                     {
@@ -326,10 +335,11 @@ namespace DalneVo.PattiGame
 
                         betp.SetDataSource(ds);
                         betp.PrintToPrinter(1, false, 0, 0);
+                        betp.Dispose();
                     }
 
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 finally
                 {
 
@@ -382,6 +392,7 @@ namespace DalneVo.PattiGame
 
                         betp.SetDataSource(ds);
                         betp.PrintToPrinter(1, false, 0, 0);
+                        betp.Dispose();
                     }
                     else
                     {
@@ -394,9 +405,10 @@ namespace DalneVo.PattiGame
 
                         betp.SetDataSource(ds);
                         betp.PrintToPrinter(1, false, 0, 0);
+                        betp.Dispose();
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 finally
                 {
 
