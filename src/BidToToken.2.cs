@@ -23,8 +23,8 @@ namespace DalneVo
             try
             {
                 // The reply is one '@'-separated record of thirteen fields in the column order
-                // used below. A shorter reply throws on indexing and is swallowed by the empty
-                // catch, leaving tblToken with no row.
+                // used below. A shorter reply throws on indexing, which is shown, and tblToken is
+                // left with no row.
                 String sdresutl = wsCasino.FillFirstDataset(Token);
                 if (sdresutl != string.Empty)
                 {
@@ -51,49 +51,50 @@ namespace DalneVo
 
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
             finally
             {
-                wsCasino.Close();
+                if (wsCasino.State == System.ServiceModel.CommunicationState.Faulted) wsCasino.Abort(); else wsCasino.Close();
             }
             /*Set Amounts in Temp Table*/
             dsCasino.TokenBets.Rows.Clear();
 
-            // Only boxes whose text is exactly "0" are skipped. Any other text, including empty,
-            // goes to Convert.ToInt32, and a non-numeric value throws before any report is shown.
+            // Boxes whose text is "0", or not a whole number such as the "0.00" shown before a
+            // token loads, are skipped.
+            int stake;
             for (int i = 0; i < 100; i++)
             {
-                if (txtbet[i].Text != "0")
+                if (int.TryParse(txtbet[i].Text, out stake) && stake != 0)
                 {
                     DataRow drowToken = dsCasino.TokenBets.NewRow();
                     drowToken["TokenId"] = Token;
                     // Numbers 0 to 99 are padded to two digits, so 7 is stored as "07".
                     drowToken["Number"] = i.ToString("00");
-                    drowToken["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    drowToken["BetAmount"] = stake;
                     dsCasino.TokenBets.Rows.Add(drowToken);
                 }
             }
             for (int i = 0; i < 10; i++)
             {
-                if (txtleft[i].Text != "0")
+                if (int.TryParse(txtleft[i].Text, out stake) && stake != 0)
                 {
                     DataRow drowToken = dsCasino.TokenBets.NewRow();
                     drowToken["TokenId"] = Token;
                     // Left single-digit bets are keyed "A_0" to "A_9", and right bets "B_0" to
                     // "B_9", which keeps them apart from the two-digit numbers.
                     drowToken["Number"] = "A_" + i;
-                    drowToken["BetAmount"] = Convert.ToInt32(txtleft[i].Text);
+                    drowToken["BetAmount"] = stake;
                     dsCasino.TokenBets.Rows.Add(drowToken);
                 }
             }
             for (int i = 0; i < 10; i++)
             {
-                if (txtright[i].Text != "0")
+                if (int.TryParse(txtright[i].Text, out stake) && stake != 0)
                 {
                     DataRow drowToken = dsCasino.TokenBets.NewRow();
                     drowToken["TokenId"] = Token;
                     drowToken["Number"] = "B_" + i;
-                    drowToken["BetAmount"] = Convert.ToInt32(txtright[i].Text);
+                    drowToken["BetAmount"] = stake;
                     dsCasino.TokenBets.Rows.Add(drowToken);
                 }
             }
@@ -166,6 +167,7 @@ namespace DalneVo
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
         }
 
@@ -173,12 +175,13 @@ namespace DalneVo
         {
             // The ticket's amounts are loaded only once the typed text reaches ten characters, so
             // partial entry does not query the service.
+            // Token follows only a looked-up id, so View keeps the stakes and the id of the same
+            // token.
             if (txt_tokenId.Text != string.Empty && txt_tokenId.Text.Length >= 10)
+            {
                 LoadAmounts(txt_tokenId.Text);
-
-            // Token follows every edit, even below ten characters, so View uses whatever is
-            // currently typed.
-            Token = txt_tokenId.Text;
+                Token = txt_tokenId.Text;
+            }
         }
 
         private void rbPending_Click(object sender, EventArgs e)
@@ -199,9 +202,12 @@ namespace DalneVo
 
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
-            { }
+            {
+                if (wsCasino.State == System.ServiceModel.CommunicationState.Faulted) wsCasino.Abort(); else wsCasino.Close();
+            }
         }
 
         /// <summary>

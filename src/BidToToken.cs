@@ -199,8 +199,22 @@ namespace DalneVo
         {
 
             // The request sends the token and the user name joined by a comma. An empty reply
-            // leaves every field on the screen unchanged.
-            string rn = logging.TokenBid(Token1 + "," + ClassSession.Uname);
+            // leaves every field on the screen unchanged; a failed call resets every box to "0"
+            // and is shown.
+            string rn;
+            try
+            {
+                rn = logging.TokenBid(Token1 + "," + ClassSession.Uname);
+            }
+            catch (Exception ex)
+            {
+                for (int i = 0; i < 100; i++)
+                    txtbet[i].Text = "0";
+                for (int i = 0; i < 10; i++)
+                    txtleft[i].Text = txtright[i].Text = "0";
+                MessageBox.Show(ex.Message);
+                return;
+            }
             if (rn != string.Empty)
             {
                
@@ -268,8 +282,7 @@ namespace DalneVo
             {
                 // The service returns one '@'-separated record, read by position into the
                 // tblToken row below. Any fault in the call or in the split, such as fewer than 13
-                // fields, is swallowed by the empty catch. The receipt then prints without a
-                // header row.
+                // fields, is shown, and the receipt then prints without a header row.
                 string token = log.FillFirstDataset(Token);
                 if (token != string.Empty)
                 {
@@ -294,34 +307,35 @@ namespace DalneVo
 
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
             finally
             {
                 // The client is closed in finally so the channel is released even when the call or
-                // the parsing fails.
-                log.Close();
+                // the parsing fails; a faulted one is aborted, as Close would throw.
+                if (log.State == System.ServiceModel.CommunicationState.Faulted) log.Abort(); else log.Close();
             }
            
             ds.TokenBets.Rows.Clear();
             for (int i = 0; i < 100; i++)
             {
-                // A box is skipped only when its text is exactly "0". An empty or non-numeric box
-                // reaches Convert.ToInt32 and throws FormatException, and nothing in this handler
-                // catches it.
-                if (txtbet[i].Text != "0")
+                // A box is skipped when its text is "0" or not a whole number, such as the "0.00"
+                // it shows before a token loads.
+                int stake;
+                if (int.TryParse(txtbet[i].Text, out stake) && stake != 0)
                 {
                     DataRow dr = ds.TokenBets.NewRow();
                     dr["TokenId"] = Token;
                     // The two-digit format keeps single digits in line with the rest on the
                     // receipt, for example 7 becomes "07".
                     dr["Number"] = i.ToString("00");
-                    dr["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    dr["BetAmount"] = stake;
                     ds.TokenBets.Rows.Add(dr);
                 }
             }
             for(int i=0;i<10;i++)
             {
-                if (txtleft[i].Text != "0")
+                int stake;
+                if (int.TryParse(txtleft[i].Text, out stake) && stake != 0)
                     {
                     DataRow dr = ds.TokenBets.NewRow();
                     dr["TokenId"] = Token;
@@ -329,18 +343,19 @@ namespace DalneVo
                     // plus the digit. This keeps them apart from the 00 to 99 rows in the same
                     // Number column.
                     dr["Number"] = "A_"+i;
-                    dr["BetAmount"] = Convert.ToInt32(txtleft[i].Text);
+                    dr["BetAmount"] = stake;
                     ds.TokenBets.Rows.Add(dr);
                 }
             }
             for (int i = 0; i < 10; i++)
             {
-                if (txtright[i].Text != "0")
+                int stake;
+                if (int.TryParse(txtright[i].Text, out stake) && stake != 0)
                 {
                     DataRow dr = ds.TokenBets.NewRow();
                     dr["TokenId"] = Token;
                     dr["Number"] = "B_" + i;
-                    dr["BetAmount"] = Convert.ToInt32(txtright[i].Text);
+                    dr["BetAmount"] = stake;
                     ds.TokenBets.Rows.Add(dr);
                 }
             }
@@ -394,12 +409,12 @@ namespace DalneVo
 
                     try
                     {
-                        // A printing failure is discarded without any message, so the user gets no
-                        // sign that the receipt did not print.
+                        // A printing failure is shown, so the user knows the receipt did not print.
                         obj.PrintToPrinter(1, false, 0, 0);
                     }
                     catch (Exception exp)
                     {
+                        MessageBox.Show(exp.Message);
                     }
                     finally
                     {
@@ -419,6 +434,7 @@ namespace DalneVo
                     }
                     catch (Exception exp)
                     {
+                        MessageBox.Show(exp.Message);
                     }
                     finally
                     {

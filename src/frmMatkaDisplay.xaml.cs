@@ -50,6 +50,15 @@ namespace DalneVo
             BindRecord();
             this.btnPrint.Focus();
         }
+
+        /// <summary>
+        /// Releases the window's service client.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            logging.Abort();
+            base.OnClosed(e);
+        }
         private void btnView_Click(object sender, RoutedEventArgs e)
         {
             if (ds.TokenBets.Rows.Count > 0)
@@ -115,7 +124,7 @@ namespace DalneVo
                     }
                 }
                 catch (System.Exception ex)
-                {}
+                { MessageBox.Show(ex.Message); }
                 finally
                 {}
             }
@@ -146,7 +155,9 @@ namespace DalneVo
                         b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
 
                         DataRow dr = ds.ImagePrint.NewRow();
-                        dr["Image"] = ImageToByte2(b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight));
+                        System.Drawing.Image code = b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight);
+                        dr["Image"] = ImageToByte2(code);
+                        code.Dispose();
                         ds.ImagePrint.Rows.Add(dr);
                     }
                 }
@@ -167,8 +178,9 @@ namespace DalneVo
                         // One uncollated copy with no dialog; a page range of 0 to 0 prints all
                         // pages.
                         rptBetToken.PrintToPrinter(1, false, 0, 0);
+                        rptBetToken.Dispose();
                     }
-                    catch (System.Exception ex) { }
+                    catch (System.Exception ex) { MessageBox.Show(ex.Message); }
                     finally { }
                 }
                 else
@@ -181,8 +193,9 @@ namespace DalneVo
                         rptBetToken.DataDefinition.FormulaFields["Firm"].Text = "'" + ShowMessage + "'";
 
                         rptBetToken.PrintToPrinter(1, false, 0, 0);
+                        rptBetToken.Dispose();
                     }
-                    catch (System.Exception ex) { }
+                    catch (System.Exception ex) { MessageBox.Show(ex.Message); }
                     finally { }
                 }
             }
@@ -361,8 +374,9 @@ namespace DalneVo
                         rptBetToken.DataDefinition.FormulaFields["Firm"].Text = "'" + ShowMessage + "'";
 
                         rptBetToken.PrintToPrinter(1, false, 0, 0);
+                        rptBetToken.Dispose();
                     }
-                    catch (System.Exception ex) { }
+                    catch (System.Exception ex) { MessageBox.Show(ex.Message); }
                     finally { }
                 }
                 else
@@ -375,8 +389,9 @@ namespace DalneVo
                         rptBetToken.DataDefinition.FormulaFields["Firm"].Text = "'" + ShowMessage + "'";
 
                         rptBetToken.PrintToPrinter(1, false, 0, 0);
+                        rptBetToken.Dispose();
                     }
-                    catch (System.Exception ex) { }
+                    catch (System.Exception ex) { MessageBox.Show(ex.Message); }
                     finally { }
                 }
             }

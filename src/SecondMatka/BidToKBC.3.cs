@@ -165,8 +165,7 @@ namespace DalneVo.SecondMatka
         /// Loads one ticket's stakes from the service and fills the 120 boxes, win number, totals
         /// and payout state. The service reply is one string split on '_': part 0 holds
         /// comma-separated stakes in box order, and parts 1 to 4 hold the win number, total bet,
-        /// winning amount and status. Any exception is swallowed and the form keeps its previous
-        /// values.
+        /// winning amount and status. Any exception resets every box to "0" and is shown.
         /// </summary>
         protected void LoadAmounts(string Token1)
         {
@@ -225,12 +224,15 @@ namespace DalneVo.SecondMatka
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                for (int i = 0; i < 120; i++)
+                    txtbet[i].Text = "0";
+                MessageBox.Show(ex.Message);
             }
             finally
             {
-                obj.Close();
+                if (obj.State == System.ServiceModel.CommunicationState.Faulted) obj.Abort(); else obj.Close();
             }
         }
 
@@ -270,26 +272,28 @@ namespace DalneVo.SecondMatka
                     ds.tblToken.Rows.Add(dr);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
-                obj.Close();
+                if (obj.State == System.ServiceModel.CommunicationState.Faulted) obj.Abort(); else obj.Close();
             }
             ds.KBCTokenBets.Rows.Clear();
             for (int i = 0; i < 120; i++)
             {
-                // Stakes of "0" are left out. Any other text must parse as an int, or
-                // Convert.ToInt32 throws outside every try here and the click handler fails.
-                if (txtbet[i].Text != "0")
+                // Stakes of "0" are left out, and so is any text that is not a whole number,
+                // such as the "0.00" a box shows before a token loads.
+                int stake;
+                if (int.TryParse(txtbet[i].Text, out stake) && stake != 0)
                 {
                     DataRow dr = ds.KBCTokenBets.NewRow();
                     dr["TokenId"] = Token;
                     // Numbers below 10 are padded to two digits, such as 7 becoming "07"; 100 to
                     // 119 print as three digits.
                     dr["Number"] = i.ToString("00");
-                    dr["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    dr["BetAmount"] = stake;
                     ds.KBCTokenBets.Rows.Add(dr);
                 }
             }
@@ -313,7 +317,9 @@ namespace DalneVo.SecondMatka
                         // must be longer than five characters. CODE128C encodes digit pairs, so
                         // that tail is expected to be an even count of digits. If encoding fails,
                         // a message is shown and printing still goes ahead without the image.
-                        dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, Width, Height));
+                        Image code = b.Encode(type, Token.Substring(5), Color.Black, Color.White, Width, Height);
+                        dr["Image"] = ImageToByte2(code);
+                        code.Dispose();
                         ds.ImagePrint.Rows.Add(dr);
                     }
                 }
@@ -331,15 +337,17 @@ namespace DalneVo.SecondMatka
 
                     try
                     {
-                        // This prints one copy with no collation, all pages. Printer errors are
-                        // swallowed, so a failed print gives no sign.
+                        // This prints one copy with no collation, all pages. A printer error is
+                        // shown.
                         rpt.PrintToPrinter(1, false, 0, 0);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
+                        rpt.Dispose();
                     }
 
                 }
@@ -353,11 +361,13 @@ namespace DalneVo.SecondMatka
                     {
                         rpt.PrintToPrinter(1, false, 0, 0);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
+                        rpt.Dispose();
                     }
 
                 }
@@ -383,8 +393,8 @@ namespace DalneVo.SecondMatka
 
         /// <summary>
         /// Builds the same dataset as btnPrint_Click and shows it in a viewer window instead of
-        /// printing. The preview is wrapped in a catch-all, so a failure there leaves the viewer
-        /// blank or half filled.
+        /// printing. A failure in the preview is shown, and the viewer is left blank or half
+        /// filled.
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
@@ -411,22 +421,24 @@ namespace DalneVo.SecondMatka
                     ds.tblToken.Rows.Add(dr);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
-                obj.Close();
+                if (obj.State == System.ServiceModel.CommunicationState.Faulted) obj.Abort(); else obj.Close();
             }
             ds.KBCTokenBets.Rows.Clear();
             for (int i = 0; i < 120; i++)
             {
-                if (txtbet[i].Text != "0")
+                int stake;
+                if (int.TryParse(txtbet[i].Text, out stake) && stake != 0)
                 {
                     DataRow dr = ds.KBCTokenBets.NewRow();
                     dr["TokenId"] = Token;
                     dr["Number"] = i.ToString("00");
-                    dr["BetAmount"] = Convert.ToInt32(txtbet[i].Text);
+                    dr["BetAmount"] = stake;
                     ds.KBCTokenBets.Rows.Add(dr);
                 }
             }
@@ -474,9 +486,9 @@ namespace DalneVo.SecondMatka
                     R.crystalReportViewer1.RefreshReport();
                 }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -488,16 +500,18 @@ namespace DalneVo.SecondMatka
         private void txt_tokenId_TextChanged(object sender, EventArgs e)
         {
             // A lookup runs only once the text reaches 10 characters. Each further keystroke at
-            // that length calls the service again. Token follows the box on every change, even for
-            // shorter text.
-            if (txt_tokenId.Text != string.Empty && !(txt_tokenId.Text.Length < 10)) LoadAmounts(txt_tokenId.Text);
-            Token = txt_tokenId.Text;
+            // that length calls the service again. Token follows only a looked-up id.
+            if (txt_tokenId.Text != string.Empty && !(txt_tokenId.Text.Length < 10))
+            {
+                LoadAmounts(txt_tokenId.Text);
+                Token = txt_tokenId.Text;
+            }
         }
 
         /// <summary>
         /// Sends the chosen payout state for the token shown in the box, not the stored Token, and
         /// displays the service's reply. The request is five comma-separated fields ending in a
-        /// fixed "3". Errors leave lbl_update unchanged.
+        /// fixed "3". An error is shown and leaves lbl_update unchanged.
         /// </summary>
         private void rbPending_Click(object sender, EventArgs e)
         {
@@ -516,11 +530,13 @@ namespace DalneVo.SecondMatka
                 string L = obj.Get_AmtRecived(s);
                 lbl_update.Text = L;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
+                if (obj.State == System.ServiceModel.CommunicationState.Faulted) obj.Abort(); else obj.Close();
             }
         }
         

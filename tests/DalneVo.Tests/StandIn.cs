@@ -85,6 +85,14 @@ namespace DalneVo.Tests
             finally { client.Close(); }
         }
 
+        /// <summary>Stops the stand-in answering for the action, as an unreachable server.</summary>
+        public void Unreachable(Action action)
+        {
+            server.Stop();
+            try { action(); }
+            finally { server.Start(); }
+        }
+
         public void Dispose()
         {
             server.Stop();

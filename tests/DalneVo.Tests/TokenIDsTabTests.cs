@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DalneVo.App_Code;
 using Xunit;
@@ -10,9 +11,11 @@ namespace DalneVo.Tests
     public class TokenIDsTabTests : IDisposable
     {
         readonly TokenIDsTab window = new TokenIDsTab();
+        readonly StandIn standIn;
 
         public TokenIDsTabTests(StandIn standIn)
         {
+            this.standIn = standIn;
             standIn.Login();
             window.Show();
         }
@@ -92,18 +95,52 @@ namespace DalneVo.Tests
         public void ShortAndUnknownTokens()
         {
             // Under ten characters nothing is asked: an empty reply would reset the Patti stakes.
+            // Print keeps to the token the stakes belong to.
             Control patti = Viewer("Patti", "PATTI00000001");
             Type(patti, "txt_tokenId", "PATTI0000");
             Assert.Equal("50", Text(patti, "txt03"));
+            Assert.Contains("TokenId=PATTI00000001, Number=3,", Printed(() => Click(patti, "btnPrint")));
+
             // An unknown token's empty reply resets the Patti viewer and leaves the others as they were.
             Type(patti, "txt_tokenId", "PATTI99999999");
             Assert.Equal(new[] { "0", "", "" }, new[] { Text(patti, "txt03"), Text(patti, "lblTbet"), Text(patti, "lblWinning") });
             Control gali = Viewer("Gali", "MATKA00000001");
+            Type(gali, "txt_tokenId", "MATKA0000");
+            Assert.Contains("TokenId=MATKA00000001, Number=37,", Printed(() => Click(gali, "btnPrint")));
             Type(gali, "txt_tokenId", "MATKA99999999");
             Assert.Equal(new[] { "20", "1935" }, new[] { Text(gali, "txt37"), Text(gali, "lblWinning") });
             Control kbc = Viewer("PunjabSuper", "KBCPS00000001");
+            Type(kbc, "txt_tokenId", "KBCPS0000");
+            Assert.Contains("TokenId=KBCPS00000001, Number=07,", Printed(() => Click(kbc, "btnPrint")));
             Type(kbc, "txt_tokenId", "KBCPS99999999");
             Assert.Equal(new[] { "50", "4563" }, new[] { Text(kbc, "txt7"), Text(kbc, "lblWinning") });
+        }
+
+        [Fact]
+        public void PrintAndViewBeforeATokenIsTypedDoNothing()
+        {
+            foreach (string tab in new[] { "Gali", "Patti", "PunjabSuper" })
+            {
+                Control viewer = Viewer(tab, null);
+                Assert.DoesNotContain("Report", Printed(() => Click(viewer, "btnPrint")));
+                Click(viewer, "btnView");
+                Assert.Empty(Application.OpenForms.OfType<ReportForm>());
+            }
+        }
+
+        [Fact]
+        public void AnUnreachableServerIsShownAndLeavesNoStakes()
+        {
+            foreach (var tab in new[] { new[] { "Gali", "MATKA00000001", "MATKA00000002", "txt37" }, new[] { "Patti", "PATTI00000001", "PATTI00000002", "txt03" }, new[] { "PunjabSuper", "KBCPS00000001", "KBCPS00000002", "txt7" } })
+            {
+                Control viewer = Viewer(tab[0], tab[1]);
+                standIn.Unreachable(() =>
+                {
+                    Assert.NotEmpty(Messages(() => Type(viewer, "txt_tokenId", tab[2])));
+                    Assert.Equal("0", Text(viewer, tab[3]));
+                    Assert.NotEmpty(Messages(() => Click(viewer, "rbRecived")));
+                });
+            }
         }
 
         [Fact]

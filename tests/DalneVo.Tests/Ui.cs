@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DalneVo.Tests
@@ -46,6 +47,26 @@ namespace DalneVo.Tests
             try { action(); }
             finally { Console.SetOut(console); }
             return printed.ToString();
+        }
+
+        /// <summary>The text of each message box the action shows, each closed as it opens.</summary>
+        public static string Messages(Action action)
+        {
+            string shown = "";
+            Timer watch = new Timer { Interval = 50 };
+            watch.Tick += (sender, e) =>
+            {
+                // Mono's message box is a form that keeps its text in this field.
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown += box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) + "\n";
+                    box.Close();
+                }
+            };
+            watch.Start();
+            try { action(); }
+            finally { watch.Dispose(); }
+            return shown;
         }
 
         public static T Opened<T>() where T : Form
