@@ -112,20 +112,17 @@ namespace DalneVo
                     var frm = new ReportForm();
                     frm.Show();
 
-                    int BarWidth = Convert.ToInt32("180");
-                    int BarHeight = Convert.ToInt32("50");
+                    int BarWidth = 180;
+                    int BarHeight = 50;
 
                     b.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-                    BarcodeLib.TYPE type;
-                    BarcodeLib.TYPE type2 = BarcodeLib.TYPE.CODE128B;
-                    type = type2;
+                    BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128B;
                     try
                     {
                         if (type != BarcodeLib.TYPE.UNSPECIFIED)
                         {
                             b.IncludeLabel = false;
-                            b.RotateFlipType =
-                            (RotateFlipType)Enum.Parse(typeof(RotateFlipType), "rotatenoneflipnone", true);
+                            b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
 
                             DataRow row = dsCasino.ImagePrint.NewRow();

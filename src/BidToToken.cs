@@ -366,11 +366,11 @@ namespace DalneVo
                 string firm = Firm(Mode);
 
                 // The barcode image is 180 by 50 pixels.
-                int W = Convert.ToInt32("180");
-                int H = Convert.ToInt32("50");
+                int W = 180;
+                int H = 50;
 
                 b.Alignment = AlignmentPositions.CENTER;
-                TYPE type = (TYPE)30;
+                TYPE type = TYPE.CODE128B;
                 try
                 {
                     // A barcode is encoded only when the type is not UNSPECIFIED. Otherwise
@@ -379,8 +379,7 @@ namespace DalneVo
                     {
                         b.IncludeLabel = false;
                         //To Rotate Barcode 90 Degree current Value is default 0 Degree NoneFlipNone
-                        b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType),
-                                                                          "rotatenoneflipnone", true);
+                        b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                         b.LabelPosition = LabelPositions.BOTTOMCENTER;
                         DataRow dr = ds.ImagePrint.NewRow();
                         // Substring(5) needs a token of at least five characters, or it throws

@@ -68,8 +68,8 @@ namespace DalneVo
                     var v = new ReportForm();
                     v.Show();
                     // The barcode image is 180 by 50 pixels.
-                    int TokenWidth = Convert.ToInt32("180");
-                    int TokenHeight = Convert.ToInt32("50");
+                    int TokenWidth = 180;
+                    int TokenHeight = 50;
                     b.Alignment = BarcodeLib.AlignmentPositions.CENTER;
                     BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128;
 
@@ -138,8 +138,8 @@ namespace DalneVo
         {
             if (ds.TokenBets.Rows.Count > 0)
             {
-                int TokenWidth = Convert.ToInt32("180");
-                int TokenHeight = Convert.ToInt32("50");
+                int TokenWidth = 180;
+                int TokenHeight = 50;
                 b.Alignment = BarcodeLib.AlignmentPositions.CENTER;
                 BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128;
 
@@ -338,8 +338,8 @@ namespace DalneVo
         {
             if (ds.TokenBets.Rows.Count > 0)
             {
-                int TokenWidth = Convert.ToInt32("180");
-                int TokenHeight = Convert.ToInt32("50");
+                int TokenWidth = 180;
+                int TokenHeight = 50;
                 b.Alignment = BarcodeLib.AlignmentPositions.CENTER;
                 BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128;
 

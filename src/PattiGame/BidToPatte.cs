@@ -250,8 +250,8 @@ namespace DalneVo.PattiGame
 
                     BetPatteAmounts rpt = new BetPatteAmounts();
                     rpt.Load(@".BetPatteAmounts.rpt");
-                    int imgWidth = Convert.ToInt32("180");
-                    int imgHeight = Convert.ToInt32("50");
+                    int imgWidth = 180;
+                    int imgHeight = 50;
                     b.Alignment = AlignmentPositions.CENTER;
                     TYPE type = TYPE.CODE128C;
                     try
@@ -261,7 +261,7 @@ namespace DalneVo.PattiGame
                             b.IncludeLabel = false;
                             // The parse ignores case, so this yields
                             // RotateFlipType.RotateNoneFlipNone.
-                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), "rotatenoneflipnone", true);
+                            b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow dr = ds.ImagePrint.NewRow();
                             // Only the token from its sixth character on is encoded. Code 128 set
@@ -306,8 +306,8 @@ namespace DalneVo.PattiGame
                 {
                     DalneVo.Printer_2inch.BetPatteAmounts rpt = new DalneVo.Printer_2inch.BetPatteAmounts();
                     rpt.Load(@".Printer_2inch/BetPatteAmounts.rpt");
-                    int imgWidth = Convert.ToInt32("180");
-                    int imgHeight = Convert.ToInt32("50");
+                    int imgWidth = 180;
+                    int imgHeight = 50;
                     b.Alignment = AlignmentPositions.CENTER;
                     TYPE type = TYPE.CODE128C;
                     try
@@ -315,7 +315,7 @@ namespace DalneVo.PattiGame
                         if (type != TYPE.UNSPECIFIED)
                         {
                             b.IncludeLabel = false;
-                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), "rotatenoneflipnone", true);
+                            b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow dr = ds.ImagePrint.NewRow();
                             dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
@@ -450,8 +450,8 @@ namespace DalneVo.PattiGame
                     // The viewer opens first, and the report is attached and refreshed once the
                     // data set is filled.
                     rptv.Show();
-                    int imgWidth = Convert.ToInt32("180");
-                    int imgHeight = Convert.ToInt32("50");
+                    int imgWidth = 180;
+                    int imgHeight = 50;
                     b.Alignment = AlignmentPositions.CENTER;
                     TYPE type = TYPE.CODE128C;
                     try
@@ -459,7 +459,7 @@ namespace DalneVo.PattiGame
                         if (type != TYPE.UNSPECIFIED)
                         {
                             b.IncludeLabel = false;
-                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), "rotatenoneflipnone", true);
+                            b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow dr = ds.ImagePrint.NewRow();
                             dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));

@@ -119,8 +119,8 @@ namespace DalneVo.PattiGame
                     rf.Show();
                     
                     // The barcode image is 180 by 50 pixels for both report layouts.
-                    int width = Convert.ToInt32("180");
-                    int height = Convert.ToInt32("50");
+                    int width = 180;
+                    int height = 50;
                     this.b.Alignment = AlignmentPositions.CENTER;
                     BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128B;
 
@@ -135,7 +135,7 @@ namespace DalneVo.PattiGame
                             this.b.IncludeLabel = false;
                             // The parse is case-insensitive, so this resolves to
                             // RotateNoneFlipNone.
-                            this.b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "rotatenoneflipnone", true);
+                            this.b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             this.b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow img = ds.ImagePrint.NewRow();
                             // The barcode encodes the token from its sixth character on, so a
@@ -285,8 +285,8 @@ namespace DalneVo.PattiGame
             {
                 try
                 {
-                    int width = Convert.ToInt32("180");
-                    int height = Convert.ToInt32("50");
+                    int width = 180;
+                    int height = 50;
                     this.b.Alignment = AlignmentPositions.CENTER;
                     BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128B;
 
@@ -297,7 +297,7 @@ namespace DalneVo.PattiGame
                             ds.ImagePrint.Rows.Clear();
 
                             this.b.IncludeLabel = false;
-                            this.b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "rotatenoneflipnone", true);
+                            this.b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             this.b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow img = ds.ImagePrint.NewRow();
                             img["Image"] = ImageToByte2(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
@@ -356,8 +356,8 @@ namespace DalneVo.PattiGame
             {
                 try
                 {
-                    int width = Convert.ToInt32("180");
-                    int height = Convert.ToInt32("50");
+                    int width = 180;
+                    int height = 50;
                     this.b.Alignment = AlignmentPositions.CENTER;
                     BarcodeLib.TYPE type = BarcodeLib.TYPE.CODE128B;
 
@@ -368,7 +368,7 @@ namespace DalneVo.PattiGame
                             ds.ImagePrint.Rows.Clear();
 
                             this.b.IncludeLabel = false;
-                            this.b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "rotatenoneflipnone", true);
+                            this.b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             this.b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow img = ds.ImagePrint.NewRow();
                             img["Image"] = ImageToByte2(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));

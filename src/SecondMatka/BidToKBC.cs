@@ -301,8 +301,8 @@ namespace DalneVo.SecondMatka
             if (ds.KBCTokenBets.Rows.Count > 0)
             {
                 // Width and height give a 180 by 50 pixel barcode image.
-                int Width = Convert.ToInt32("180");
-                int Height = Convert.ToInt32("50");
+                int Width = 180;
+                int Height = 50;
                 b.Alignment = AlignmentPositions.CENTER;
                 TYPE type = TYPE.CODE128C;
                 try
@@ -449,8 +449,8 @@ namespace DalneVo.SecondMatka
                 // The viewer opens before the report is bound, so it stays open even when a later
                 // step fails.
                 R.Show();
-                int Width = Convert.ToInt32("180");
-                int Height = Convert.ToInt32("50");
+                int Width = 180;
+                int Height = 50;
                 b.Alignment = AlignmentPositions.CENTER;
                 TYPE type = TYPE.CODE128C;
                 try

@@ -7,7 +7,7 @@ using ZXing.Rendering;
 
 namespace BarcodeLib
 {
-    /// <summary>Barcode symbologies. DalneVo names CODE128B as (TYPE)30.</summary>
+    /// <summary>Barcode symbologies.</summary>
     public enum TYPE
     {
         UNSPECIFIED = 0,
