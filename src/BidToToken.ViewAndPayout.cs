@@ -34,19 +34,19 @@ namespace DalneVo
 
                     dsCasino.tblToken.Rows.Clear();
                     DataRow drowToken = dsCasino.tblToken.NewRow();
-                    drowToken["Id"] = words[0].ToString(); ;
-                    drowToken["TokenId"] = words[1].ToString();
-                    drowToken["AjentId"] = words[2].ToString();
-                    drowToken["Mode"] = words[3].ToString();
-                    drowToken["N00_99"] = words[4].ToString();
-                    drowToken["L0_9"] = words[5].ToString();
-                    drowToken["R0_9"] = words[6].ToString();
-                    drowToken["CurPoint"] = words[7].ToString();
-                    drowToken["BetPoint"] = words[8].ToString();
-                    drowToken["BalPoint"] = words[9].ToString();
-                    drowToken["Status"] = words[10].ToString();
-                    drowToken["Date"] = words[11].ToString();
-                    drowToken["RecTimeStamp"] = words[12].ToString();
+                    drowToken["Id"] = words[0];
+                    drowToken["TokenId"] = words[1];
+                    drowToken["AjentId"] = words[2];
+                    drowToken["Mode"] = words[3];
+                    drowToken["N00_99"] = words[4];
+                    drowToken["L0_9"] = words[5];
+                    drowToken["R0_9"] = words[6];
+                    drowToken["CurPoint"] = words[7];
+                    drowToken["BetPoint"] = words[8];
+                    drowToken["BalPoint"] = words[9];
+                    drowToken["Status"] = words[10];
+                    drowToken["Date"] = words[11];
+                    drowToken["RecTimeStamp"] = words[12];
                     dsCasino.tblToken.Rows.Add(drowToken);
 
                 }

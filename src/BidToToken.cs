@@ -222,9 +222,9 @@ namespace DalneVo
                 // The reply is split first on underscores and then each part on commas. Parts 0, 1
                 // and 2 must exist, and part 3 is read in both branches below, so a reply with
                 // fewer than four parts throws IndexOutOfRangeException.
-                string[] bet = a[0].ToString().Split(',');
-                string[] left = a[1].ToString().Split(',');
-                string[] right = a[2].ToString().Split(',');
+                string[] bet = a[0].Split(',');
+                string[] left = a[1].Split(',');
+                string[] right = a[2].Split(',');
                 // Values fill the boxes by position, so the service must send number 00 first and
                 // 99 last. More than 100 values throws here, and fewer leave the remaining boxes
                 // with their old text.
@@ -239,9 +239,9 @@ namespace DalneVo
                 // reply and clears those two labels.
                 if (a.Length == 7)
                 {
-                    lbl_WinNo.Text = a[3].ToString();
-                    lblTbet.Text = a[4].ToString();
-                    lblWinning.Text = a[5].ToString();
+                    lbl_WinNo.Text = a[3];
+                    lblTbet.Text = a[4];
+                    lblWinning.Text = a[5];
                     // Only the exact text "Pending" counts as unpaid. Any other value is shown as
                     // already received, and the Received option is hidden so it cannot be picked
                     // again.
@@ -261,7 +261,7 @@ namespace DalneVo
                 }
                 else
                 {
-                    lbl_WinNo.Text = a[3].ToString();
+                    lbl_WinNo.Text = a[3];
                     lblTbet.Text = "";
                     lblWinning.Text = "";
                     rbPending.Checked = true;
@@ -290,19 +290,19 @@ namespace DalneVo
                     string[] rec1 = rec.Split('@');
                     ds.tblToken.Rows.Clear();
                     DataRow dr = ds.tblToken.NewRow();
-                    dr["Id"] = rec1[0].ToString();
-                    dr["TokenId"] = rec1[1].ToString();
-                    dr["AjentId"] = rec1[2].ToString();
-                    dr["Mode"] = rec1[3].ToString();
-                    dr["N00_99"] = rec1[4].ToString();
-                    dr["L0_9"] = rec1[5].ToString();
-                    dr["R0_9"] = rec1[6].ToString();
-                    dr["CurPoint"] = rec1[7].ToString();
-                    dr["BetPoint"] = rec1[8].ToString();
-                    dr["BalPoint"] = rec1[9].ToString();
-                    dr["Status"] = rec1[10].ToString();
-                    dr["Date"] = rec1[11].ToString();
-                    dr["RecTimeStamp"] = rec1[12].ToString();
+                    dr["Id"] = rec1[0];
+                    dr["TokenId"] = rec1[1];
+                    dr["AjentId"] = rec1[2];
+                    dr["Mode"] = rec1[3];
+                    dr["N00_99"] = rec1[4];
+                    dr["L0_9"] = rec1[5];
+                    dr["R0_9"] = rec1[6];
+                    dr["CurPoint"] = rec1[7];
+                    dr["BetPoint"] = rec1[8];
+                    dr["BalPoint"] = rec1[9];
+                    dr["Status"] = rec1[10];
+                    dr["Date"] = rec1[11];
+                    dr["RecTimeStamp"] = rec1[12];
                     ds.tblToken.Rows.Add(dr);
 
                 }

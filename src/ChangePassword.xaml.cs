@@ -440,7 +440,7 @@ namespace DalneVo
                         txtamt.Text = string.Empty;
                         txtpin.Clear();
                         resultptr = resultptr.Trim();
-                        Ptrmsg.Text = resultptr.ToString();
+                        Ptrmsg.Text = resultptr;
                         MenuForm.Show();
                         Close();
                     }
@@ -450,7 +450,7 @@ namespace DalneVo
                         txttomember.Text = string.Empty;
                         txtamt.Text = string.Empty;
                         txtpin.Clear();
-                        Ptrmsg.Text = resultptr.ToString();
+                        Ptrmsg.Text = resultptr;
                         timer_ptmsg.Start();
                     }
 

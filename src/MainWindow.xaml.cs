@@ -508,15 +508,15 @@ namespace DalneVo {
                 if (Result.Trim().StartsWith("OK")) {
                     string[] x = new string[6];
                     string[] Result1 = Result.Split(','); // OK, USER TYPE, VERSION
-                    string UserType = Result1[1].ToString(); // USER TYPE
-                    string VersionCheck = Result1[2].ToString(); // APPLICATION VERSION
+                    string UserType = Result1[1]; // USER TYPE
+                    string VersionCheck = Result1[2]; // APPLICATION VERSION
                     // The printer setting comes from field 5 of the reply.
-                    ClassSession.Printer = Result1[5].ToString();
+                    ClassSession.Printer = Result1[5];
                     // The version is compared as an exact string, so "16" or "16.00" does not
                     // match and goes to the updater branch below.
                     if (VersionCheck == "16.0") {
                         if (master == false) {
-                            if ((Result1[3].ToString() != "@") || (txtuid.Text.ToUpper() == "GK00000001")) {
+                            if ((Result1[3] != "@") || (txtuid.Text.ToUpper() == "GK00000001")) {
                                 master = true;
                             }
                         }
@@ -529,7 +529,7 @@ namespace DalneVo {
                             if (exit_cnt == 0) {
                                 ClassSession.Uname = txtuid.Text.ToUpper();
                             }
-                            ClassSession.SessionId = Result1[4].ToString();
+                            ClassSession.SessionId = Result1[4];
                             // A hidden menu has been shown before, so it is reloaded and made
                             // visible again. Otherwise it is opened modally, and ShowDialog blocks
                             // here until the menu window closes, so true is returned only after

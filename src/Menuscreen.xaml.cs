@@ -421,13 +421,13 @@ namespace DalneVo
                 }
                 else if (Getbal.Trim() == "EXPIRED")
                 {
-                    menumsg.Text = Getbal.ToString();
+                    menumsg.Text = Getbal;
                     LogOff();
                     return "OK";
                 }
                 else
                 {
-                    menumsg.Text = Getbal.ToString();
+                    menumsg.Text = Getbal;
                     timer_menumsg.Start();
                     return "OK";
                 }
@@ -728,15 +728,15 @@ namespace DalneVo
                         // account, amount, type, id. For example, "A1,100,R,7_A2,50,R,8" gives two
                         // rows. A record with fewer than four fields throws here, and then only
                         // the rows added before it are kept.
-                        string[] ss3 = str1.ToString().Split('_');
+                        string[] ss3 = str1.Split('_');
                         for (int kj = 0; kj < ss3.Length; kj++)
                         {
-                            string[] ss6 = ss3[kj].ToString().Split(',');
+                            string[] ss6 = ss3[kj].Split(',');
                             DataRow dr = _tratable.NewRow();
-                            dr["ToAccountNo"] = ss6[0].ToString();
-                            dr["Amount"] = ss6[1].ToString();
-                            dr["Type"] = ss6[2].ToString();
-                            dr["PontTransferId"] = ss6[3].ToString();
+                            dr["ToAccountNo"] = ss6[0];
+                            dr["Amount"] = ss6[1];
+                            dr["Type"] = ss6[2];
+                            dr["PontTransferId"] = ss6[3];
                             _tratable.Rows.Add(dr);
                         }
                     }
@@ -758,15 +758,15 @@ namespace DalneVo
                         string[] strnew = new String[5];
                         // Same format as the transfer list: '_' between records and ',' between
                         // account, amount, type and id.
-                        string[] ss3 = strnoti.ToString().Split('_');
+                        string[] ss3 = strnoti.Split('_');
                         for (int kj = 0; kj < ss3.Length; kj++)
                         {
-                            string[] ss6 = ss3[kj].ToString().Split(',');
+                            string[] ss6 = ss3[kj].Split(',');
                             DataRow dr = _rectable.NewRow();
-                            dr["ToAccountNo"] = ss6[0].ToString();
-                            dr["Amount"] = ss6[1].ToString();
-                            dr["Type"] = ss6[2].ToString();
-                            dr["PontTransferId"] = ss6[3].ToString();
+                            dr["ToAccountNo"] = ss6[0];
+                            dr["Amount"] = ss6[1];
+                            dr["Type"] = ss6[2];
+                            dr["PontTransferId"] = ss6[3];
                             _rectable.Rows.Add(dr);
                         }
                     }

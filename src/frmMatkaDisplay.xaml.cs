@@ -245,11 +245,11 @@ namespace DalneVo
                 string[] FieldSet = msg.Split(new char[] { '_' });
                 for (int i = 0; i < FieldSet.Length; i++)
                 {
-                    string Nono = FieldSet[0].ToString();
+                    string Nono = FieldSet[0];
                     NoString = Nono.Split(new char[] { ',' });
-                    string AA = FieldSet[1].ToString();
+                    string AA = FieldSet[1];
                     AString = AA.Split(new char[] { ',' });
-                    string BB = FieldSet[2].ToString();
+                    string BB = FieldSet[2];
                     BString = BB.Split(new char[] { ',' });
                 }
                 DalneVo.ServiceReference1.Service1Client fillData = new ServiceReference1.Service1Client();
@@ -266,19 +266,19 @@ namespace DalneVo
                         ds.tblToken.Rows.Clear();
 
                         DataRow dr = ds.tblToken.NewRow();
-                        dr["Id"] = Fields[0].ToString();
-                        dr["TokenId"] = Fields[1].ToString();
-                        dr["AjentId"] = Fields[2].ToString();
-                        dr["Mode"] = Fields[3].ToString();
-                        dr["N00_99"] = Fields[4].ToString();
-                        dr["L0_9"] = Fields[5].ToString();
-                        dr["R0_9"] = Fields[6].ToString();
-                        dr["CurPoint"] = Fields[7].ToString();
-                        dr["BetPoint"] = Fields[8].ToString();
-                        dr["BalPoint"] = Fields[9].ToString();
-                        dr["Status"] = Fields[10].ToString();
-                        dr["Date"] = Fields[11].ToString();
-                        dr["RecTimeStamp"] = Fields[12].ToString();
+                        dr["Id"] = Fields[0];
+                        dr["TokenId"] = Fields[1];
+                        dr["AjentId"] = Fields[2];
+                        dr["Mode"] = Fields[3];
+                        dr["N00_99"] = Fields[4];
+                        dr["L0_9"] = Fields[5];
+                        dr["R0_9"] = Fields[6];
+                        dr["CurPoint"] = Fields[7];
+                        dr["BetPoint"] = Fields[8];
+                        dr["BalPoint"] = Fields[9];
+                        dr["Status"] = Fields[10];
+                        dr["Date"] = Fields[11];
+                        dr["RecTimeStamp"] = Fields[12];
                         ds.tblToken.Rows.Add(dr);
                     }
                 }
@@ -293,7 +293,7 @@ namespace DalneVo
                 for (int i = 0; i < NoString.Length; i++)
                 {
                     // The comparison is textual, so only the exact string "0" is skipped.
-                    if (NoString[i].ToString() != "0")
+                    if (NoString[i] != "0")
                     {
                         DataRow dr = ds.TokenBets.NewRow();
                         dr["TokenId"] = TokenNo;
@@ -301,7 +301,7 @@ namespace DalneVo
                         // gives "07".
                         dr["Number"] = i.ToString("00");
                         // A non-numeric amount throws out of BindRecord and Window_Loaded.
-                        dr["BetAmount"] = Convert.ToInt32(NoString[i].ToString());
+                        dr["BetAmount"] = Convert.ToInt32(NoString[i]);
                         ds.TokenBets.Rows.Add(dr);
                     }
                 }

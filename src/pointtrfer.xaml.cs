@@ -356,7 +356,7 @@ namespace DalneVo
             if (resp != "ERROR")
             {
                 string[] HTT = resp.Split(new Char[] { ',' });
-                if (amt <= Convert.ToInt32(Convert.ToDouble(HTT[1].ToString())))
+                if (amt <= Convert.ToInt32(Convert.ToDouble(HTT[1])))
                     return true;
                 else
                 {
@@ -467,7 +467,7 @@ namespace DalneVo
                             txtamt.Text = string.Empty;
                             txtpin.Clear();
                             resultptr = resultptr.Trim();
-                            Ptrmsg.Text = resultptr.ToString();
+                            Ptrmsg.Text = resultptr;
 
                             MenuForm.Show();
                             this.Close();
@@ -478,7 +478,7 @@ namespace DalneVo
                             txttomember.Text = string.Empty;
                             txtamt.Text = string.Empty;
                             txtpin.Clear();
-                            Ptrmsg.Text = resultptr.ToString();
+                            Ptrmsg.Text = resultptr;
 
                             timer_ptmsg.Start();
                         }                   

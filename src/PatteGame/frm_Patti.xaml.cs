@@ -370,8 +370,8 @@ namespace DalneVo.PatteGame
                     Token = Winning;
                     string[] s = Winning.Split('#');
                     int a = s.Length;
-                    txtWinner.Text = s[a - 1].ToString();
-                    winning = Convert.ToDouble(s[a - 1].ToString());
+                    txtWinner.Text = s[a - 1];
+                    winning = Convert.ToDouble(s[a - 1]);
                     if (winning > 0) takeamount = true;
                     else takeamount = false;
                 }
@@ -401,7 +401,7 @@ namespace DalneVo.PatteGame
                 string[] sa = sx.Split(',');
                 if (sa.Length == 7)
                 {
-                    timmer = Convert.ToInt32(sa[1].ToString());
+                    timmer = Convert.ToInt32(sa[1]);
                     if (timmer != 0)
                     {
                         minutes = timmer / 60; seconds = timmer % 60;
@@ -415,13 +415,13 @@ namespace DalneVo.PatteGame
                     timer2.Start();
                     if (sa.Length == 7)
                     {
-                        btnImage05.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[6].ToString() + ".png"));
-                        btnImage04.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[5].ToString() + ".png"));
-                        btnImage03.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[4].ToString() + ".png"));
-                        btnImage02.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[3].ToString() + ".png"));
-                        btnImage01.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[2].ToString() + ".png"));
+                        btnImage05.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[6] + ".png"));
+                        btnImage04.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[5] + ".png"));
+                        btnImage03.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[4] + ".png"));
+                        btnImage02.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[3] + ".png"));
+                        btnImage01.Source = new BitmapImage(new Uri("C:\\MK\\OpenNoShow\\" + sa[2] + ".png"));
                     }
-                    btnDisplay.Source = new BitmapImage(new Uri("C:\\MK\\Taash\\" + sa[6].ToString() + ".png"));
+                    btnDisplay.Source = new BitmapImage(new Uri("C:\\MK\\Taash\\" + sa[6] + ".png"));
                 }
             }
             catch (Exception ex) { txtMessage.Text = ex.Message.ToString(); }
@@ -558,7 +558,7 @@ namespace DalneVo.PatteGame
                             string[] sa = sx.Split(',');
                             if (sa.Length == 7)
                             {
-                                timmer = Convert.ToInt32(sa[1].ToString());
+                                timmer = Convert.ToInt32(sa[1]);
                                 if (timmer != 0)
                                 {
                                     minutes = timmer / 60; seconds = timmer % 60;
@@ -668,7 +668,7 @@ namespace DalneVo.PatteGame
                         string[] a2 = a1.Split(',');
                         if (a2.Length == 2)
                         {
-                            if (int.Parse(a2[0].ToString()) == 1)
+                            if (int.Parse(a2[0]) == 1)
                             {
                                 bet_accept = true;
                                 txtMessage.Text = "Your bet has been accepted";
@@ -683,10 +683,10 @@ namespace DalneVo.PatteGame
                                 bet_accept = false;
                                 txtMessage.Text = "Insertion Failed";
                             }
-                            if (a2[1].ToString() != "")
+                            if (a2[1] != "")
                             {
                                 DalneVo.App_Code.ClassSession.timerstart = true;
-                                TokenDisplay TokenD = new TokenDisplay(a2[1].ToString());
+                                TokenDisplay TokenD = new TokenDisplay(a2[1]);
                                 TokenD.Show();
                             }
                             VisibleFalse();
@@ -947,7 +947,7 @@ namespace DalneVo.PatteGame
                     }
                 }
 
-                ResDrawidRecieved(this, new StringEventArgs(returnValue.ToString()));
+                ResDrawidRecieved(this, new StringEventArgs(returnValue));
             }
         }
 
@@ -969,9 +969,9 @@ namespace DalneVo.PatteGame
                         string[] a_b = returnValue.Split(new[] { ',' });
                         if (returnValue != string.Empty && a_b.Length == 3)
                         {
-                            TopNum = a_b[0].ToString(); timmer = int.Parse(a_b[1].ToString());                            
+                            TopNum = a_b[0]; timmer = int.Parse(a_b[1]);                            
                             TopPatteOpen();
-                            if (a_b[2].ToString() != "0")
+                            if (a_b[2] != "0")
                             {
                                 if (this.Visibility == System.Windows.Visibility.Visible)
                                 {

@@ -120,9 +120,9 @@ namespace DalneVo.PattiGame
                     // card 13.png and blank labels.
                     if (str.Length == 16)
                     {
-                        btnWinNo.BackgroundImage = System.Drawing.Image.FromFile(@"C:\\MK\\Taash\\" + str[12].ToString() + ".png");
-                        lblTbet.Text = str[13].ToString();
-                        lblWinning.Text = str[14].ToString();
+                        btnWinNo.BackgroundImage = System.Drawing.Image.FromFile(@"C:\\MK\\Taash\\" + str[12] + ".png");
+                        lblTbet.Text = str[13];
+                        lblWinning.Text = str[14];
                         // This total is summed here from the 12 stakes, not read from the reply.
                         // For stakes 10, 5 and 0 elsewhere it shows 15.
                         lblTotalBetToken.Text = total.ToString();
@@ -203,16 +203,16 @@ namespace DalneVo.PattiGame
                     string[] splits = s.Split(separators);
                     ds.tblToken.Rows.Clear();
                     DataRow drnew = ds.tblToken.NewRow();
-                    drnew["Id"] = splits[0].ToString();
-                    drnew["TokenId"] = splits[1].ToString();
-                    drnew["AjentId"] = splits[2].ToString();
-                    drnew["N01_12"] = splits[3].ToString();
-                    drnew["CurPoint"] = splits[4].ToString();
-                    drnew["BetPoint"] = splits[5].ToString();
-                    drnew["BalPoint"] = splits[6].ToString();
-                    drnew["Status"] = splits[7].ToString();
-                    drnew["Date"] = splits[8].ToString();
-                    drnew["RecTimeStamp"] = splits[9].ToString();
+                    drnew["Id"] = splits[0];
+                    drnew["TokenId"] = splits[1];
+                    drnew["AjentId"] = splits[2];
+                    drnew["N01_12"] = splits[3];
+                    drnew["CurPoint"] = splits[4];
+                    drnew["BetPoint"] = splits[5];
+                    drnew["BalPoint"] = splits[6];
+                    drnew["Status"] = splits[7];
+                    drnew["Date"] = splits[8];
+                    drnew["RecTimeStamp"] = splits[9];
                     ds.tblToken.Rows.Add(drnew);
                 }
             }
@@ -406,16 +406,16 @@ namespace DalneVo.PattiGame
                     string[] splits = s.Split(separators);
                     ds.tblToken.Rows.Clear();
                     DataRow drnew = ds.tblToken.NewRow();
-                    drnew["Id"] = splits[0].ToString();
-                    drnew["TokenId"] = splits[1].ToString();
-                    drnew["AjentId"] = splits[2].ToString();
-                    drnew["N01_12"] = splits[3].ToString();
-                    drnew["CurPoint"] = splits[4].ToString();
-                    drnew["BetPoint"] = splits[5].ToString();
-                    drnew["BalPoint"] = splits[6].ToString();
-                    drnew["Status"] = splits[7].ToString();
-                    drnew["Date"] = splits[8].ToString();
-                    drnew["RecTimeStamp"] = splits[9].ToString();
+                    drnew["Id"] = splits[0];
+                    drnew["TokenId"] = splits[1];
+                    drnew["AjentId"] = splits[2];
+                    drnew["N01_12"] = splits[3];
+                    drnew["CurPoint"] = splits[4];
+                    drnew["BetPoint"] = splits[5];
+                    drnew["BalPoint"] = splits[6];
+                    drnew["Status"] = splits[7];
+                    drnew["Date"] = splits[8];
+                    drnew["RecTimeStamp"] = splits[9];
                     ds.tblToken.Rows.Add(drnew);
                 }
             }

@@ -212,7 +212,7 @@ namespace DalneVo.PattiGame
                 {
                     // Only the first '_' segment of the reply is read. It is a comma list where
                     // each position is a bet number and its value is the amount staked.
-                    bet = totalarray[0].ToString().Split(',');
+                    bet = totalarray[0].Split(',');
                 }
 
                 Service1Client logging1 = new Service1Client();
@@ -232,16 +232,16 @@ namespace DalneVo.PattiGame
 
                         DataRow main = ds.tblToken.NewRow();
 
-                        main["Id"] = _datatable[0].ToString();
-                        main["TokenId"] = _datatable[1].ToString();
-                        main["AjentId"] = _datatable[2].ToString();
-                        main["N01_12"] = _datatable[3].ToString();
-                        main["CurPoint"] = _datatable[4].ToString();
-                        main["BetPoint"] = _datatable[5].ToString();
-                        main["BalPoint"] = _datatable[6].ToString();
-                        main["Status"] = _datatable[7].ToString();
-                        main["Date"] = _datatable[8].ToString();
-                        main["RecTimeStamp"] = _datatable[9].ToString();
+                        main["Id"] = _datatable[0];
+                        main["TokenId"] = _datatable[1];
+                        main["AjentId"] = _datatable[2];
+                        main["N01_12"] = _datatable[3];
+                        main["CurPoint"] = _datatable[4];
+                        main["BetPoint"] = _datatable[5];
+                        main["BalPoint"] = _datatable[6];
+                        main["Status"] = _datatable[7];
+                        main["Date"] = _datatable[8];
+                        main["RecTimeStamp"] = _datatable[9];
 
                         ds.tblToken.Rows.Add(main);
                     }
@@ -264,12 +264,12 @@ namespace DalneVo.PattiGame
                     // Zero stakes are skipped and Number is the position in the list, so
                     // "0,50,0,20" gives Number 1 with 50 and Number 3 with 20. A non-numeric entry
                     // makes Convert.ToInt32 throw, and nothing here catches it.
-                    if (bet[i].ToString() != "0")
+                    if (bet[i] != "0")
                     {
                         DataRow newTokenBets = ds.TokenBets.NewRow();
                         newTokenBets["TokenId"] = TokenNo;
                         newTokenBets["Number"] = i;
-                        newTokenBets["BetAmount"] = Convert.ToInt32(bet[i].ToString());
+                        newTokenBets["BetAmount"] = Convert.ToInt32(bet[i]);
                         ds.TokenBets.Rows.Add(newTokenBets);
                     }
                 }

@@ -179,7 +179,7 @@ namespace DalneVo.SecondMatka
                     // win number from part 1 and clears the totals, so that reply must still have
                     // at least two parts.
                     string[] str = L1.Split('_');
-                    string[] str1 = str[0].ToString().Split(',');
+                    string[] str1 = str[0].Split(',');
                     int Sum = 0;
                     // The loop runs over as many stakes as the reply has, not over all 120. Boxes
                     // past the last stake keep their old text, and more than 120 stakes index past
@@ -193,9 +193,9 @@ namespace DalneVo.SecondMatka
                     }
                     if (str.Length == 5)
                     {
-                        lbl_WinNo.Text = str[1].ToString();
-                        lblTbet.Text = str[2].ToString();
-                        lblWinning.Text = str[3].ToString();
+                        lbl_WinNo.Text = str[1];
+                        lblTbet.Text = str[2];
+                        lblWinning.Text = str[3];
                         lblTotalBetToken.Text = Sum.ToString();
                         // Only the exact text "Pending" counts as unpaid. Any other status is
                         // shown as already received, and the Received option is hidden so it
@@ -216,7 +216,7 @@ namespace DalneVo.SecondMatka
                     }
                     else
                     {
-                        lbl_WinNo.Text = str[1].ToString();
+                        lbl_WinNo.Text = str[1];
                         lblTbet.Text = "";
                         lblWinning.Text = "";
                         lblTotalBetToken.Text = "";
@@ -259,16 +259,16 @@ namespace DalneVo.SecondMatka
                     string[] str = L.Split('@');
                     ds.tblToken.Rows.Clear();
                     DataRow dr = ds.tblToken.NewRow();
-                    dr["Id"] = str[0].ToString();
-                    dr["TokenId"] = str[1].ToString();
-                    dr["AjentId"] = str[2].ToString();
-                    dr["N00_99"] = str[3].ToString();
-                    dr["CurPoint"] = str[4].ToString();
-                    dr["BetPoint"] = str[5].ToString();
-                    dr["BalPoint"] = str[6].ToString();
-                    dr["Status"] = str[7].ToString();
-                    dr["Date"] = str[8].ToString();
-                    dr["RecTimeStamp"] = str[9].ToString();
+                    dr["Id"] = str[0];
+                    dr["TokenId"] = str[1];
+                    dr["AjentId"] = str[2];
+                    dr["N00_99"] = str[3];
+                    dr["CurPoint"] = str[4];
+                    dr["BetPoint"] = str[5];
+                    dr["BalPoint"] = str[6];
+                    dr["Status"] = str[7];
+                    dr["Date"] = str[8];
+                    dr["RecTimeStamp"] = str[9];
                     ds.tblToken.Rows.Add(dr);
                 }
             }
@@ -408,16 +408,16 @@ namespace DalneVo.SecondMatka
                     string[] str = L.Split('@');
                     ds.tblToken.Rows.Clear();
                     DataRow dr = ds.tblToken.NewRow();
-                    dr["Id"] = str[0].ToString();
-                    dr["TokenId"] = str[1].ToString();
-                    dr["AjentId"] = str[2].ToString();
-                    dr["N00_99"] = str[3].ToString();
-                    dr["CurPoint"] = str[4].ToString();
-                    dr["BetPoint"] = str[5].ToString();
-                    dr["BalPoint"] = str[6].ToString();
-                    dr["Status"] = str[7].ToString();
-                    dr["Date"] = str[8].ToString();
-                    dr["RecTimeStamp"] = str[9].ToString();
+                    dr["Id"] = str[0];
+                    dr["TokenId"] = str[1];
+                    dr["AjentId"] = str[2];
+                    dr["N00_99"] = str[3];
+                    dr["CurPoint"] = str[4];
+                    dr["BetPoint"] = str[5];
+                    dr["BalPoint"] = str[6];
+                    dr["Status"] = str[7];
+                    dr["Date"] = str[8];
+                    dr["RecTimeStamp"] = str[9];
                     ds.tblToken.Rows.Add(dr);
                 }
             }
