@@ -415,9 +415,6 @@ namespace DalneVo
                     {
                         MessageBox.Show(exp.Message);
                     }
-                    finally
-                    {
-                    }
                 }
                 else
                 {
@@ -434,9 +431,6 @@ namespace DalneVo
                     catch (Exception exp)
                     {
                         MessageBox.Show(exp.Message);
-                    }
-                    finally
-                    {
                     }
 
 

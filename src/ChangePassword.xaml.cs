@@ -464,10 +464,6 @@ namespace DalneVo
                  timer_ptmsg.Start();
                  flagreq = false;
              }
-             finally
-             {
-
-             }
          }
 
         /// <summary>

@@ -345,9 +345,6 @@ namespace DalneVo
                 frmPatti.ShowDialog();
             }
             catch (Exception ex) { menumsg.Text = ex.Message; timer_menumsg.Start(); }
-            finally
-            {
-            }
         }
 
         private void CallCrorepati()
@@ -366,9 +363,6 @@ namespace DalneVo
                 frmCroc.ShowDialog();
             }
             catch (Exception ex) { menumsg.Text = ex.Message; timer_menumsg.Start(); }
-            finally
-            {
-            }
         }
 
         #endregion CallGames Methods
@@ -705,8 +699,6 @@ namespace DalneVo
             {
 
             }
-            finally
-            { }
         }
         private void GetTrans()
         {
@@ -1044,10 +1036,6 @@ namespace DalneVo
 
             }
             catch { }
-            finally
-            {
-
-            }
         }
 
         private void btnWinner_Click(object sender, RoutedEventArgs e)
@@ -1059,10 +1047,6 @@ namespace DalneVo
 
             }
             catch { }
-            finally
-            {
-
-            }
         }
 
         private void btnReport_Click(object sender, RoutedEventArgs e)
@@ -1074,10 +1058,6 @@ namespace DalneVo
 
             }
             catch { }
-            finally
-            {
-
-            }
         }
 
         private void btnPattiWinning_Click(object sender, RoutedEventArgs e)
@@ -1088,10 +1068,6 @@ namespace DalneVo
                 bidwinnclm.Show();
             }
             catch { }
-            finally
-            {
-
-            }
         }
 
 

@@ -82,7 +82,7 @@ namespace DalneVo
                             ds.ImagePrint.Rows.Clear();
                             b.IncludeLabel = false;
 
-                            b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "RotateNoneFlipNone", true);
+                            b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
 
                             DataRow dr = ds.ImagePrint.NewRow();
@@ -125,8 +125,6 @@ namespace DalneVo
                 }
                 catch (System.Exception ex)
                 { MessageBox.Show(ex.Message); }
-                finally
-                {}
             }
         }
 
@@ -151,7 +149,7 @@ namespace DalneVo
                         ds.ImagePrint.Rows.Clear();
                         b.IncludeLabel = false;
                        
-                        b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "RotateNoneFlipNone", true);
+                        b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                         b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
 
                         DataRow dr = ds.ImagePrint.NewRow();
@@ -351,7 +349,7 @@ namespace DalneVo
                         ds.ImagePrint.Rows.Clear();
                         b.IncludeLabel = false;
 
-                        b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "RotateNoneFlipNone", true);
+                        b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                         b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
 
                         DataRow dr = ds.ImagePrint.NewRow();

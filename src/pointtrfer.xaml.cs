@@ -501,10 +501,6 @@ namespace DalneVo
                 timer_ptmsg.Start();
                 flagreq = false;
             }
-            finally
-            {
-
-            }
 
 
 

@@ -297,9 +297,6 @@ namespace DalneVo.PattiGame
                     {
                         MessageBox.Show(ex.Message);
                     }
-                    finally
-                    {
-                    }
 
                 }
                 else
@@ -342,9 +339,6 @@ namespace DalneVo.PattiGame
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message);
-                    }
-                    finally
-                    {
                     }
 
                 }
@@ -506,9 +500,6 @@ namespace DalneVo.PattiGame
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
-                }
-                finally
-                {
                 }
             }
         }

@@ -186,10 +186,6 @@ namespace DalneVo.PattiGame
                     }
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
-                finally
-                {
-
-                }
             }
         }
 
@@ -340,10 +336,6 @@ namespace DalneVo.PattiGame
 
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
-                finally
-                {
-
-                }
             }
         }
 
@@ -409,10 +401,6 @@ namespace DalneVo.PattiGame
                     }
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
-                finally
-                {
-
-                }
             }
         }
     }

@@ -310,7 +310,7 @@ namespace DalneVo.SecondMatka
                     if (type != TYPE.UNSPECIFIED)
                     {
                         b.IncludeLabel = false;
-                        b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "RotateNoneFlipNone", true);
+                        b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                         b.LabelPosition = LabelPositions.BOTTOMCENTER;
                         DataRow dr = ds.ImagePrint.NewRow();
                         // The barcode encodes the token from its sixth character on, so the token
@@ -458,7 +458,7 @@ namespace DalneVo.SecondMatka
                     if (type != TYPE.UNSPECIFIED)
                     {
                         b.IncludeLabel = false;
-                        b.RotateFlipType = (System.Drawing.RotateFlipType)Enum.Parse(typeof(System.Drawing.RotateFlipType), "RotateNoneFlipNone", true);
+                        b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                         b.LabelPosition = LabelPositions.BOTTOMCENTER;
                         DataRow dr = ds.ImagePrint.NewRow();
                         dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, Width, Height));
@@ -489,10 +489,6 @@ namespace DalneVo.SecondMatka
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
-                }
-                finally
-                {
-                    
                 }
             }
         }
