@@ -158,14 +158,13 @@ namespace DalneVo {
             }
             else {
                 txtmsg.Text = "Internet Not Connected";
-                int uu = (int)MessageBox.Show("Internet Not Connected", "EvlavoClient", MessageBoxButton.OK, MessageBoxImage.Information);
+                MessageBox.Show("Internet Not Connected", "EvlavoClient", MessageBoxButton.OK, MessageBoxImage.Information);
             }
             blink_msg.Start();
             // ONLY FOR UID
             txtuid.Select((txtuid.Text.Length), 0);
 
             // FOR ADD GIGPADDRESS
-            string OK = string.Empty;
             bool error_found = false;
             int exit_cnt = 0;
 
@@ -182,7 +181,7 @@ namespace DalneVo {
                 return;
             }
             else {
-                int uu = (int)MessageBox.Show("Could Not Get Address", "EvlavoClient",MessageBoxButton.OK, MessageBoxImage.Information);
+                MessageBox.Show("Could Not Get Address", "EvlavoClient",MessageBoxButton.OK, MessageBoxImage.Information);
                 OnClose();
             }
         }
@@ -209,7 +208,7 @@ namespace DalneVo {
                 contactusglow.Source = new BitmapImage(new Uri(@"c:\MK\bgContactUsButtonGlow.png"));
             }
             catch (Exception ex) {
-                int uu = (int)MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 Close();
             }
         }
@@ -506,7 +505,6 @@ namespace DalneVo {
                 // IndexOutOfRangeException and lands in the catch below, which shows "Could Not
                 // Connect To Server" rather than a credentials message.
                 if (Result.Trim().StartsWith("OK")) {
-                    string[] x = new string[6];
                     string[] Result1 = Result.Split(','); // OK, USER TYPE, VERSION
                     string UserType = Result1[1]; // USER TYPE
                     string VersionCheck = Result1[2]; // APPLICATION VERSION
@@ -548,21 +546,19 @@ namespace DalneVo {
                                 catch (Exception ex) {
                                     EXITfinalGame();
                                 }
-                                finally {
-                                }
                             }
                             return true;
                         }
                         txtmsg.Text = "Check UserId and Password";
-                        return false; ;
+                        return false;
                     }
                     //CHECK VERSION LIVE 
                     else if (VersionCheck != String.Empty) {
-                        Process ddd = new Process();
+                        Process updater = new Process();
                         // The updater path is fixed. This window closes right after the updater
                         // starts, so both do not stay open together.
-                        ddd.StartInfo = new ProcessStartInfo(@"C:\EvlavoClient\UpdateVersion.exe");
-                        ddd.Start();
+                        updater.StartInfo = new ProcessStartInfo(@"C:\EvlavoClient\UpdateVersion.exe");
+                        updater.Start();
                         Close();
                         return false;
                     }
@@ -603,7 +599,7 @@ namespace DalneVo {
         private void button1_Click(object sender, RoutedEventArgs e) {
             ServiceReference1.Service1Client service1obj = new ServiceReference1.Service1Client();
             try {
-                string JJOO = service1obj.AutothrowMatkawinning();
+                service1obj.AutothrowMatkawinning();
             }
             catch (Exception) {
                 txtmsg.Text = "Could Not Connect To Server";

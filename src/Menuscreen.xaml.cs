@@ -149,7 +149,6 @@ namespace DalneVo
             // While flagwindow is set, no game can be opened.
             if (flagwindow)
                 return;
-            String str = string.Empty;
             #region Call Respective Game
            
 
@@ -390,8 +389,6 @@ namespace DalneVo
         }
         string GetBalance()
         {
-            string strdata = string.Empty;
-            string value = string.Empty;
             string retstatus = UserId.ToString() + "," + SessionId.ToString();
             try
             {
@@ -546,8 +543,6 @@ namespace DalneVo
             // server calls.
             flaggigpreq = true;
             menumsg.Text = "Please Wait Request Send To Server";
-            string strdata = string.Empty;
-            string value = string.Empty;
             IList ls = ReclistView1.SelectedItems;
             // The index advances only when the server refuses a row. An accepted row is deleted,
             // which drops it from the view and so from SelectedItems, and the next selected row
@@ -593,8 +588,6 @@ namespace DalneVo
         {
             flaggigpreq = true;
             menumsg.Text = "Please Wait Request Send To Server";
-            string strdata = string.Empty;
-            string value = string.Empty;
             IList ls = ReclistView1.SelectedItems;
             // The index advances only when the server refuses a row. Rejected rows are deleted and
             // leave SelectedItems, so the same index then points at the next one.
@@ -633,8 +626,6 @@ namespace DalneVo
         {
             flaggigpreq = true;
             menumsg.Text = "Please Wait Request Send To Server";
-            string strdata = string.Empty;
-            string value = string.Empty;
             IList ls = TranlistView1.SelectedItems;
             // The index advances only when the server refuses a row. Each row the server rejects
             // is deleted and leaves SelectedItems, which keeps the loop from skipping rows.
@@ -672,12 +663,10 @@ namespace DalneVo
 
         private void TranlistView1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            IList ls = TranlistView1.SelectedItems;
         }
 
         private void ReclistView1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            IList ls = ReclistView1.SelectedItems;
         }
 
 
@@ -709,13 +698,12 @@ namespace DalneVo
                 // rather than stale rows.
                 _rectable.Clear();
                 _tratable.Clear();
-                Service1Client ccc = new Service1Client();
+                Service1Client transferClient = new Service1Client();
                 try
                 {
-                    string str1 = ccc.tratable(ClassSession.Uname);
+                    string str1 = transferClient.tratable(ClassSession.Uname);
                     if (str1 != string.Empty)
                     {
-                        string[] strnew = new String[5];
                         // The reply holds one record per '_' and one field per ',' in the order
                         // account, amount, type, id. For example, "A1,100,R,7_A2,50,R,8" gives two
                         // rows. A record with fewer than four fields throws here, and then only
@@ -738,16 +726,15 @@ namespace DalneVo
                 {
                     // Each service client is closed in finally, so a failed call still releases
                     // its channel.
-                    ccc.Close();
+                    transferClient.Close();
                 }
 
-                Service1Client ddd = new Service1Client();
+                Service1Client receiveClient = new Service1Client();
                 try
                 {
-                    string strnoti = ddd.rectable(ClassSession.Uname);
+                    string strnoti = receiveClient.rectable(ClassSession.Uname);
                     if (strnoti != string.Empty)
                     {
-                        string[] strnew = new String[5];
                         // Same format as the transfer list: '_' between records and ',' between
                         // account, amount, type and id.
                         string[] ss3 = strnoti.Split('_');
@@ -766,7 +753,7 @@ namespace DalneVo
                 catch (Exception) { throw; }
                 finally
                 {
-                    ddd.Close();
+                    receiveClient.Close();
                 }
 
                 BindReceivableList();
@@ -844,7 +831,7 @@ namespace DalneVo
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -873,9 +860,6 @@ namespace DalneVo
         {
             timer_menumsg.Stop();
 
-            String strdata = string.Empty;
-
-            String value = string.Empty;
 
             try
             {
@@ -897,9 +881,6 @@ namespace DalneVo
         {
             timer_menumsg.Stop();
 
-            String strdata = string.Empty;
-
-            String value = string.Empty;
 
 
             try
@@ -1053,8 +1034,8 @@ namespace DalneVo
         {
             try
             {
-                ReportsIDsTab wintab = new ReportsIDsTab();
-                wintab.Show();
+                ReportsIDsTab reportsTab = new ReportsIDsTab();
+                reportsTab.Show();
 
             }
             catch { }
