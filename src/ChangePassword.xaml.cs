@@ -22,7 +22,7 @@ namespace DalneVo
         public MenuScreen MenuForm;
         ServiceReference1.Service1Client logging = new ServiceReference1.Service1Client();
         public string resultptr = string.Empty;
-        string To_memId = string.Empty;
+        string memId = string.Empty;
         string pin = string.Empty;
         /// <summary>
         /// Set while a change request is in flight so that a second Return or click cannot send
@@ -44,16 +44,16 @@ namespace DalneVo
         {
             InitializeComponent();
             ImageLoad();
-            this.Loaded += new RoutedEventHandler(PointTrfer_Loaded);
-            this.MouseMove +=new System.Windows.Input.MouseEventHandler(PointTrfer_MouseMove);
-            this.MouseLeftButtonDown +=new MouseButtonEventHandler(PointTrfer_MouseLeftButtonDown);
+            this.Loaded += new RoutedEventHandler(ChangePassword_Loaded);
+            this.MouseMove +=new System.Windows.Input.MouseEventHandler(ChangePassword_MouseMove);
+            this.MouseLeftButtonDown +=new MouseButtonEventHandler(ChangePassword_MouseLeftButtonDown);
             txtamt.PreviewTextInput += new System.Windows.Input.TextCompositionEventHandler(txtamt_PreviewTextInput);
             txtpin.PreviewTextInput += new System.Windows.Input.TextCompositionEventHandler(txtpin_PreviewTextInput);
             txttomember.PreviewTextInput += new System.Windows.Input.TextCompositionEventHandler(txttomember_PreviewTextInput);
             txtamt.PreviewKeyDown += new System.Windows.Input.KeyEventHandler(txtamt_PreviewKeyDown);
             txtpin.PreviewKeyDown += new System.Windows.Input.KeyEventHandler(txtpin_PreviewKeyDown);
             txttomember.PreviewKeyDown += new System.Windows.Input.KeyEventHandler(txttomember_PreviewKeyDown);
-            this.KeyDown += new System.Windows.Input.KeyEventHandler(PointTrfer_KeyDown);
+            this.KeyDown += new System.Windows.Input.KeyEventHandler(ChangePassword_KeyDown);
             timer_ptmsg.Interval = TimeSpan.FromMilliseconds(200);
             timer_ptmsg.Tick += new EventHandler(timer_ptmsg_Tick);
             blink_ptmsgcnt = 0;
@@ -127,7 +127,7 @@ namespace DalneVo
         /// Return submits and Escape closes. Any key pressed with Alt held, Alt+F4 included, is
         /// marked handled.
         /// </summary>
-        private void PointTrfer_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
+        private void ChangePassword_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
             if (e.Key == Key.Return)
                 UpdateSubmitButton();
@@ -142,7 +142,7 @@ namespace DalneVo
         /// An empty ContextMenu replaces the default one, which removes the right-click paste route
         /// on all three boxes.
         /// </summary>
-        private void PointTrfer_Loaded(object sender, EventArgs e)
+        private void ChangePassword_Loaded(object sender, EventArgs e)
         {
             System.Windows.Controls.ContextMenu nocontext = new System.Windows.Controls.ContextMenu();
             txtamt.ContextMenu = nocontext;
@@ -157,7 +157,7 @@ namespace DalneVo
         /// 155-185 and Close spans 245-330 x 155-185. If those images move, these numbers must move
         /// with them.
         /// </summary>
-        private void PointTrfer_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void ChangePassword_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             // Handle mouse clicks
             System.Windows.Point pt = e.GetPosition(this.pointtrscreen);
@@ -184,7 +184,7 @@ namespace DalneVo
         /// Uses the same rectangles as the click handler. The glow images only show which area is
         /// under the cursor.
         /// </summary>
-        private void PointTrfer_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
+        private void ChangePassword_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
         {
             // Handle mouse Movements
             System.Windows.Point pt = e.GetPosition(this.pointtrscreen);
@@ -267,17 +267,17 @@ namespace DalneVo
          // Check the Member Id
          private bool CheckToMemId()
          {
-             To_memId = ClassSession.Uname;
+             memId = ClassSession.Uname;
              pin = txtpin.Text;
              // Perform some validations
-             if (To_memId.Length != 10)
+             if (memId.Length != 10)
              {
                  Ptrmsg.Text = "To Member Id Not Proper";
                  txttomember.Text = string.Empty;
                  timer_ptmsg.Start();
                  return false;
              }
-             else if (To_memId.Substring(0, 2) != "PS")
+             else if (memId.Substring(0, 2) != "PS")
              {
                  Ptrmsg.Text = "To Member Id Not Proper";
                  txttomember.Text = string.Empty;
@@ -286,7 +286,7 @@ namespace DalneVo
              }
              else
              {
-                 string PSrefid = To_memId.Substring(2);
+                 string PSrefid = memId.Substring(2);
                  // Each character is compared against "0"-"9" literally. char.IsNumber would also
                  // accept non-ASCII digits.
                  for (int i = 0; i < 8; i++)
@@ -362,29 +362,8 @@ namespace DalneVo
              Ptrmsg.Text = "Please Wait Request Send To Server";
 
              resultptr = string.Empty;
-             string desig = string.Empty;
              try
              {
-                 string funcname = "";
-                 // Only ADMIN can choose between two function codes through the radio button.
-                 // Everyone else always gets "P".
-                 if (ClassSession.Designation == "ADMIN")
-                 {
-                     if (radioButton1.IsChecked == true)
-                     {
-                         funcname = "P";
-                     }
-                     else
-                     {
-                         funcname = "G";
-                     }
-                 }
-                 else
-                     funcname = "P";
-
-                 OnlineCasinoDataSet ds = new OnlineCasinoDataSet();
-                 OnlineCasinoDataSetTableAdapters.tblTransferPointsTableAdapter dc = new OnlineCasinoDataSetTableAdapters.tblTransferPointsTableAdapter();
-
                  // The request is sent only when all three boxes are filled and the two entries
                  // are identical. That is the typed-twice confirmation.
                  if (txttomember.Text != string.Empty && txtpin.Text != string.Empty && txtamt.Text != string.Empty && txtpin.Text == txtamt.Text)
@@ -482,7 +461,7 @@ namespace DalneVo
              }
              catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
             }
          }
 

@@ -355,8 +355,8 @@ namespace DalneVo
 
             if (resp != "ERROR")
             {
-                string[] HTT = resp.Split(new Char[] { ',' });
-                if (amt <= Convert.ToInt32(Convert.ToDouble(HTT[1])))
+                string[] reply = resp.Split(new Char[] { ',' });
+                if (amt <= Convert.ToInt32(Convert.ToDouble(reply[1])))
                     return true;
                 else
                 {
@@ -422,8 +422,6 @@ namespace DalneVo
                 }
                 else Admintype = "P";
 
-                OnlineCasinoDataSet data = new OnlineCasinoDataSet();
-                tblTransferPointsTableAdapter data_ad = new tblTransferPointsTableAdapter();  
                         
                     
                 if ((txttomember.Text != string.Empty) && (txtpin.Password != string.Empty)
