@@ -25,12 +25,11 @@ namespace DalneVo
                 // The reply is one '@'-separated record of thirteen fields in the column order
                 // used below. A shorter reply throws on indexing, which is shown, and tblToken is
                 // left with no row.
-                String sdresutl = wsCasino.FillFirstDataset(Token);
-                if (sdresutl != string.Empty)
+                String reply = wsCasino.FillFirstDataset(Token);
+                if (reply != string.Empty)
                 {
-                    String V = sdresutl;
                     char[] delimiterChars = { '@' };
-                    string[] words = V.Split(delimiterChars);
+                    string[] words = reply.Split(delimiterChars);
 
                     dsCasino.tblToken.Rows.Clear();
                     DataRow drowToken = dsCasino.tblToken.NewRow();

@@ -286,8 +286,7 @@ namespace DalneVo
                 string token = log.FillFirstDataset(Token);
                 if (token != string.Empty)
                 {
-                    string rec = token;
-                    string[] rec1 = rec.Split('@');
+                    string[] rec1 = token.Split('@');
                     ds.tblToken.Rows.Clear();
                     DataRow dr = ds.tblToken.NewRow();
                     dr["Id"] = rec1[0];

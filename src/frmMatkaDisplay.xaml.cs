@@ -259,8 +259,7 @@ namespace DalneVo
                     string Value = fillData.FillFirstDataset(TokenNo);
                     if (Value != string.Empty)
                     {
-                        string NewValue = Value;
-                        string[] Fields = NewValue.Split(new char[] { '@' });
+                        string[] Fields = Value.Split(new char[] { '@' });
                         ds.tblToken.Rows.Clear();
 
                         DataRow dr = ds.tblToken.NewRow();

@@ -397,8 +397,7 @@ namespace DalneVo.PatteGame
             {
                
                 var TopOpen = ss.Get_A_T_ON(DalneVo.App_Code.ClassSession.Designation + ",2");
-                string sx = TopOpen.ToString();
-                string[] sa = sx.Split(',');
+                                string[] sa = TopOpen.Split(',');
                 if (sa.Length == 7)
                 {
                     timmer = Convert.ToInt32(sa[1]);
@@ -554,8 +553,7 @@ namespace DalneVo.PatteGame
                         {
 
                             var TopOpen = ss.Get_A_T_ON(DalneVo.App_Code.ClassSession.Designation + ",2");
-                            string sx = TopOpen.ToString();
-                            string[] sa = sx.Split(',');
+                                                        string[] sa = TopOpen.Split(',');
                             if (sa.Length == 7)
                             {
                                 timmer = Convert.ToInt32(sa[1]);
@@ -592,10 +590,8 @@ namespace DalneVo.PatteGame
                     txtRight.Visibility = Visibility.Hidden;
                     if (balpoint > 0 && increment <= balpoint)
                     {
-                        string a = (sender as TextBlock).Name;
                         string tt = (sender as TextBlock).Name.Substring(3, 2);
-                        string tr = tt;
-                        b = int.Parse(tr);
+                        b = int.Parse(tt);
                         lastbttnndx = b;
 
                         if (txtButt[b].Text == "")
@@ -664,8 +660,7 @@ namespace DalneVo.PatteGame
                         }
                         var S = DalneVo.App_Code.ClassSession.Uname + "_" + A + "_" + current + "_" + txtTotalBet.Text + "_" + txtScore.Text + "_" + DateTime.Now.ToString("dd-MMM-yyyy") + "_" + DateTime.Now + "_" + DalneVo.App_Code.ClassSession.Designation + "_" + DalneVo.App_Code.ClassSession.SessionId;
                         var ss1 = ss.PattiMorning(S, AX);
-                        string a1 = ss1;
-                        string[] a2 = a1.Split(',');
+                        string[] a2 = ss1.Split(',');
                         if (a2.Length == 2)
                         {
                             if (int.Parse(a2[0]) == 1)
@@ -800,8 +795,7 @@ namespace DalneVo.PatteGame
                 {
                     if (txtWinner.Text != "" && txtWinner.Text != "0")
                     {
-                        var tok = Token;
-                        var win = ss.TakePattaValues(DalneVo.App_Code.ClassSession.Designation + '#' + tok);
+                        var win = ss.TakePattaValues(DalneVo.App_Code.ClassSession.Designation + '#' + Token);
                         if (win == "OK") timertake.Start();
                     }
                 }

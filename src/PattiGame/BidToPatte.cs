@@ -195,12 +195,11 @@ namespace DalneVo.PattiGame
                 string outPut = proxyToken.FillPattaDataset(Token);
                 if (outPut != string.Empty)
                 {
-                    string s = outPut;
                     char[] separators = { '@' };
                     // The reply is split on '@' into ten fields in the column order below. With
                     // fewer fields the empty catch leaves tblToken without a row, and the bets are
                     // still printed.
-                    string[] splits = s.Split(separators);
+                    string[] splits = outPut.Split(separators);
                     ds.tblToken.Rows.Clear();
                     DataRow drnew = ds.tblToken.NewRow();
                     drnew["Id"] = splits[0];
@@ -395,9 +394,8 @@ namespace DalneVo.PattiGame
                 string outPut = proxyToken.FillPattaDataset(Token);
                 if (outPut != string.Empty)
                 {
-                    string s = outPut;
                     char[] separators = { '@' };
-                    string[] splits = s.Split(separators);
+                    string[] splits = outPut.Split(separators);
                     ds.tblToken.Rows.Clear();
                     DataRow drnew = ds.tblToken.NewRow();
                     drnew["Id"] = splits[0];
