@@ -423,7 +423,7 @@ namespace DalneVo.PatteGame
                     btnDisplay.Source = new BitmapImage(new Uri("C:\\MK\\Taash\\" + sa[6] + ".png"));
                 }
             }
-            catch (Exception ex) { txtMessage.Text = ex.Message.ToString(); }
+            catch (Exception ex) { txtMessage.Text = ex.Message; }
             finally
             {
                 if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
@@ -455,8 +455,8 @@ namespace DalneVo.PatteGame
             betamt = 0;
             for (int xi = 0; xi < 12; xi++)
             {
-                if (txtButt[xi].Text.ToString() != "")
-                    betamt = betamt + Convert.ToDouble(txtButt[xi].Text.ToString());
+                if (txtButt[xi].Text != "")
+                    betamt = betamt + Convert.ToDouble(txtButt[xi].Text);
             }
             txtTotalBet.Text = betamt.ToString("0");
             if (betamt > 0)
@@ -695,7 +695,7 @@ namespace DalneVo.PatteGame
                                     if (ss1 == "LogOut") EXITfinalGame();
                         }
                     }
-                    catch (Exception ex) { txtMessage.Text = ex.Message.ToString(); }
+                    catch (Exception ex) { txtMessage.Text = ex.Message; }
                     finally
                     {
                         if (ss.State == System.ServiceModel.CommunicationState.Faulted) ss.Abort(); else ss.Close();
@@ -762,7 +762,7 @@ namespace DalneVo.PatteGame
         {
             if ((txtWinner.Text == "") || (txtWinner.Text == "0"))
             {
-                if ((sender as TextBlock).Text.ToString() == "")
+                if ((sender as TextBlock).Text == "")
                 {
                     enter = 1;
                     System.Windows.Point pt = e.GetPosition(sender as TextBlock);
@@ -959,7 +959,6 @@ namespace DalneVo.PatteGame
                 {
                     if (returnValue != "ERROR")
                     {
-                        var a_b_c = new string[3];
                         string[] a_b = returnValue.Split(new[] { ',' });
                         if (returnValue != string.Empty && a_b.Length == 3)
                         {
@@ -1001,7 +1000,7 @@ namespace DalneVo.PatteGame
                 }
                 catch(Exception ex)
                 {
-                    txtMessage.Text = ex.Message.ToString();
+                    txtMessage.Text = ex.Message;
                     InitializeControls();
                     InitializeButtonControls();                    
                     VisibleFalse();
