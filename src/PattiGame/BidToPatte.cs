@@ -258,8 +258,6 @@ namespace DalneVo.PattiGame
                         if (type != TYPE.UNSPECIFIED)
                         {
                             b.IncludeLabel = false;
-                            // The parse ignores case, so this yields
-                            // RotateFlipType.RotateNoneFlipNone.
                             b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow dr = ds.ImagePrint.NewRow();

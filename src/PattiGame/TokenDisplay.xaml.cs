@@ -133,8 +133,6 @@ namespace DalneVo.PattiGame
                             ds.ImagePrint.Rows.Clear();
 
                             this.b.IncludeLabel = false;
-                            // The parse is case-insensitive, so this resolves to
-                            // RotateNoneFlipNone.
                             this.b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             this.b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow img = ds.ImagePrint.NewRow();
