@@ -197,8 +197,8 @@ namespace DalneVo.PattiGame
                 {
                     char[] separators = { '@' };
                     // The reply is split on '@' into ten fields in the column order below. With
-                    // fewer fields the empty catch leaves tblToken without a row, and the bets are
-                    // still printed.
+                    // fewer fields the catch shows the error and leaves tblToken without a row, and
+                    // the bets are still printed.
                     string[] splits = outPut.Split(separators);
                     ds.tblToken.Rows.Clear();
                     DataRow drnew = ds.tblToken.NewRow();
@@ -361,11 +361,8 @@ namespace DalneVo.PattiGame
         /// </summary>
         private static byte[] ReadImage(string p_postedImageFileName)
         {
-
-            bool blnFlag = false;
             try
             {
-                FileInfo objFileInfo = new FileInfo(p_postedImageFileName);
                 FileStream objFileStrm = new FileStream(p_postedImageFileName, FileMode.Open, FileAccess.Read);
                 BinaryReader objReader = new BinaryReader(objFileStrm);
                 //Read the whole file into a byte array
