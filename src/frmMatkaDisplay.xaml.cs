@@ -179,7 +179,6 @@ namespace DalneVo
                         rptBetToken.Dispose();
                     }
                     catch (System.Exception ex) { MessageBox.Show(ex.Message); }
-                    finally { }
                 }
                 else
                 {
@@ -194,7 +193,6 @@ namespace DalneVo
                         rptBetToken.Dispose();
                     }
                     catch (System.Exception ex) { MessageBox.Show(ex.Message); }
-                    finally { }
                 }
             }
         }
@@ -243,12 +241,9 @@ namespace DalneVo
                 string[] FieldSet = msg.Split(new char[] { '_' });
                 for (int i = 0; i < FieldSet.Length; i++)
                 {
-                    string Nono = FieldSet[0];
-                    NoString = Nono.Split(new char[] { ',' });
-                    string AA = FieldSet[1];
-                    AString = AA.Split(new char[] { ',' });
-                    string BB = FieldSet[2];
-                    BString = BB.Split(new char[] { ',' });
+                    NoString = FieldSet[0].Split(new char[] { ',' });
+                    AString = FieldSet[1].Split(new char[] { ',' });
+                    BString = FieldSet[2].Split(new char[] { ',' });
                 }
                 DalneVo.ServiceReference1.Service1Client fillData = new ServiceReference1.Service1Client();
 
@@ -304,24 +299,24 @@ namespace DalneVo
                 }
                 for (int i = 0; i < AString.Length; i++)
                 {
-                    if (AString[i].ToString() != "0")
+                    if (AString[i] != "0")
                     {
                         DataRow dr = ds.TokenBets.NewRow();
                         dr["TokenId"] = TokenNo;
                         // A and B bets are labelled by position without padding, e.g. "A_3".
                         dr["Number"] = "A_" + i;
-                        dr["BetAmount"] = Convert.ToInt32(AString[i].ToString());
+                        dr["BetAmount"] = Convert.ToInt32(AString[i]);
                         ds.TokenBets.Rows.Add(dr);
                     }
                 }
                 for (int i = 0; i < BString.Length; i++)
                 {
-                    if (BString[i].ToString() != "0")
+                    if (BString[i] != "0")
                     {
                         DataRow dr = ds.TokenBets.NewRow();
                         dr["TokenId"] = TokenNo;
                         dr["Number"] = "B_" + i;
-                        dr["BetAmount"] = Convert.ToInt32(BString[i].ToString());
+                        dr["BetAmount"] = Convert.ToInt32(BString[i]);
                         ds.TokenBets.Rows.Add(dr);
                     }
                 }
@@ -374,7 +369,6 @@ namespace DalneVo
                         rptBetToken.Dispose();
                     }
                     catch (System.Exception ex) { MessageBox.Show(ex.Message); }
-                    finally { }
                 }
                 else
                 {
@@ -389,7 +383,6 @@ namespace DalneVo
                         rptBetToken.Dispose();
                     }
                     catch (System.Exception ex) { MessageBox.Show(ex.Message); }
-                    finally { }
                 }
             }
         }
