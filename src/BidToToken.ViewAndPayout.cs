@@ -128,7 +128,7 @@ namespace DalneVo
                             // Only the part of Token from index 5 onward is encoded. A Token
                             // shorter than five characters makes Substring throw, and the message
                             // box shows the error.
-                            row["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black,
+                            row["Image"] = ImageToPngBytes(b.Encode(type, Token.Substring(5), Color.Black,
                                 Color.White, BarWidth,
                                 BarHeight));
                             dsCasino.ImagePrint.Rows.Add(row);

@@ -384,7 +384,7 @@ namespace DalneVo
                         // Substring(5) needs a token of at least five characters, or it throws
                         // ArgumentOutOfRangeException. That exception is caught below and shown as
                         // a message, and printing then continues without a barcode image.
-                        dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, W, H));
+                        dr["Image"] = ImageToPngBytes(b.Encode(type, Token.Substring(5), Color.Black, Color.White, W, H));
                         ds.ImagePrint.Rows.Add(dr);
                     }
                 }
@@ -453,7 +453,7 @@ namespace DalneVo
             return firm;
         }
 
-         public static byte[] ImageToByte2(Image img)
+         public static byte[] ImageToPngBytes(Image img)
         {
             byte[] byteArray = new byte[0];
             using (MemoryStream stream = new MemoryStream())

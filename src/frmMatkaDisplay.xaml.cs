@@ -88,7 +88,7 @@ namespace DalneVo
                             DataRow dr = ds.ImagePrint.NewRow();
                             // The first five characters are dropped, so a token "ABCDE12345"
                             // encodes "12345".
-                            dr["Image"] = ImageToByte2(b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight));
+                            dr["Image"] = ImageToPngBytes(b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight));
                             ds.ImagePrint.Rows.Add(dr);
                         }
                     }
@@ -154,7 +154,7 @@ namespace DalneVo
 
                         DataRow dr = ds.ImagePrint.NewRow();
                         System.Drawing.Image code = b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight);
-                        dr["Image"] = ImageToByte2(code);
+                        dr["Image"] = ImageToPngBytes(code);
                         code.Dispose();
                         ds.ImagePrint.Rows.Add(dr);
                     }
@@ -212,7 +212,7 @@ namespace DalneVo
         /// Encodes the image as PNG bytes for the ImagePrint Image column. MemoryStream.ToArray
         /// still returns the data after Close.
         /// </summary>
-        public static byte[] ImageToByte2(System.Drawing.Image img)
+        public static byte[] ImageToPngBytes(System.Drawing.Image img)
         {
             byte[] byteArray = new byte[0];
             using (MemoryStream stream = new MemoryStream())
@@ -347,7 +347,7 @@ namespace DalneVo
                         b.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
 
                         DataRow dr = ds.ImagePrint.NewRow();
-                        dr["Image"] = ImageToByte2(b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight));
+                        dr["Image"] = ImageToPngBytes(b.Encode(type, (TokenNo.Substring(5)), System.Drawing.Color.Black, System.Drawing.Color.White, TokenWidth, TokenHeight));
                         ds.ImagePrint.Rows.Add(dr);
                     }
                 }

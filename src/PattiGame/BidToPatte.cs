@@ -265,7 +265,7 @@ namespace DalneVo.PattiGame
                             // C carries digits only, so that part has to be numeric. A token
                             // shorter than five characters throws, the message box shows it, and
                             // the report then has no barcode row.
-                            dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
+                            dr["Image"] = ImageToPngBytes(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
                             ds.ImagePrint.Rows.Add(dr);
                         }
 
@@ -312,7 +312,7 @@ namespace DalneVo.PattiGame
                             b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow dr = ds.ImagePrint.NewRow();
-                            dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
+                            dr["Image"] = ImageToPngBytes(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
                             ds.ImagePrint.Rows.Add(dr);
                         }
 
@@ -342,7 +342,7 @@ namespace DalneVo.PattiGame
 
             }
         }
-        public static Byte[] ImageToByte2(Image img)
+        public static Byte[] ImageToPngBytes(Image img)
         {
             byte[] byteArray = new byte[0];
             using (MemoryStream stream = new MemoryStream())
@@ -449,7 +449,7 @@ namespace DalneVo.PattiGame
                             b.RotateFlipType = RotateFlipType.RotateNoneFlipNone;
                             b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow dr = ds.ImagePrint.NewRow();
-                            dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
+                            dr["Image"] = ImageToPngBytes(b.Encode(type, Token.Substring(5), Color.Black, Color.White, imgWidth, imgHeight));
                             ds.ImagePrint.Rows.Add(dr);
                         }
 

@@ -67,7 +67,7 @@ namespace DalneVo.PattiGame
         /// <summary>
         /// Encodes the image as PNG bytes so it can be stored in a report image column.
         /// </summary>
-        public static byte[] ImageToByte2(System.Drawing.Image img)
+        public static byte[] ImageToPngBytes(System.Drawing.Image img)
         {
             byte[] byteArray = new byte[0];
             using (MemoryStream stream = new MemoryStream())
@@ -139,7 +139,7 @@ namespace DalneVo.PattiGame
                             // The barcode encodes the token from its sixth character on, so a
                             // token shorter than five characters throws here; the message box
                             // shows the error and ImagePrint stays empty for the report.
-                            img["Image"] = ImageToByte2(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
+                            img["Image"] = ImageToPngBytes(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
                             ds.ImagePrint.Rows.Add(img);
                         }
                     }
@@ -294,7 +294,7 @@ namespace DalneVo.PattiGame
                             this.b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             this.b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow img = ds.ImagePrint.NewRow();
-                            img["Image"] = ImageToByte2(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
+                            img["Image"] = ImageToPngBytes(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
                             ds.ImagePrint.Rows.Add(img);
                         }
                     }
@@ -361,7 +361,7 @@ namespace DalneVo.PattiGame
                             this.b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                             this.b.LabelPosition = LabelPositions.BOTTOMCENTER;
                             DataRow img = ds.ImagePrint.NewRow();
-                            img["Image"] = ImageToByte2(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
+                            img["Image"] = ImageToPngBytes(this.b.Encode(type, TokenNo.Substring(5), System.Drawing.Color.Black, System.Drawing.Color.White, width, height));
                             ds.ImagePrint.Rows.Add(img);
                         }
                     }

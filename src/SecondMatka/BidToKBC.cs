@@ -318,7 +318,7 @@ namespace DalneVo.SecondMatka
                         // that tail is expected to be an even count of digits. If encoding fails,
                         // a message is shown and printing still goes ahead without the image.
                         Image code = b.Encode(type, Token.Substring(5), Color.Black, Color.White, Width, Height);
-                        dr["Image"] = ImageToByte2(code);
+                        dr["Image"] = ImageToPngBytes(code);
                         code.Dispose();
                         ds.ImagePrint.Rows.Add(dr);
                     }
@@ -377,7 +377,7 @@ namespace DalneVo.SecondMatka
         /// <summary>
         /// Returns the image as PNG bytes for the report's image column.
         /// </summary>
-        public static byte[] ImageToByte2(Image img)
+        public static byte[] ImageToPngBytes(Image img)
         {
             byte[] byteArray = new byte[0];
             using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
@@ -461,7 +461,7 @@ namespace DalneVo.SecondMatka
                         b.RotateFlipType = System.Drawing.RotateFlipType.RotateNoneFlipNone;
                         b.LabelPosition = LabelPositions.BOTTOMCENTER;
                         DataRow dr = ds.ImagePrint.NewRow();
-                        dr["Image"] = ImageToByte2(b.Encode(type, Token.Substring(5), Color.Black, Color.White, Width, Height));
+                        dr["Image"] = ImageToPngBytes(b.Encode(type, Token.Substring(5), Color.Black, Color.White, Width, Height));
                         ds.ImagePrint.Rows.Add(dr);
                     }
                 }
