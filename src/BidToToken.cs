@@ -13,7 +13,7 @@ namespace DalneVo
     public partial class BidToToken : Form
     {
         Barcode b = new Barcode();
-        DalneVo.ServiceReference1.Service1Client logging = new ServiceReference1.Service1Client();
+        DalneVo.ServiceReference1.Service1Client serviceClient = new ServiceReference1.Service1Client();
 
         string Token = "";
         string Mode = "";
@@ -204,7 +204,7 @@ namespace DalneVo
             string rn;
             try
             {
-                rn = logging.TokenBid(Token1 + "," + ClassSession.Uname);
+                rn = serviceClient.TokenBid(Token1 + "," + ClassSession.Uname);
             }
             catch (Exception ex)
             {
@@ -277,13 +277,13 @@ namespace DalneVo
         private void btnPrint_Click(object sender, EventArgs e)
         {
             OnlineCasinoDataSet ds = new OnlineCasinoDataSet();
-            DalneVo.ServiceReference1.Service1Client log = new ServiceReference1.Service1Client();
+            DalneVo.ServiceReference1.Service1Client client = new ServiceReference1.Service1Client();
             try
             {
                 // The service returns one '@'-separated record, read by position into the
                 // tblToken row below. Any fault in the call or in the split, such as fewer than 13
                 // fields, is shown, and the receipt then prints without a header row.
-                string token = log.FillFirstDataset(Token);
+                string token = client.FillFirstDataset(Token);
                 if (token != string.Empty)
                 {
                     string[] rec1 = token.Split('@');
@@ -311,7 +311,7 @@ namespace DalneVo
             {
                 // The client is closed in finally so the channel is released even when the call or
                 // the parsing fails; a faulted one is aborted, as Close would throw.
-                if (log.State == System.ServiceModel.CommunicationState.Faulted) log.Abort(); else log.Close();
+                if (client.State == System.ServiceModel.CommunicationState.Faulted) client.Abort(); else client.Close();
             }
            
             ds.TokenBets.Rows.Clear();

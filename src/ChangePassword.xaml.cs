@@ -20,7 +20,7 @@ namespace DalneVo
         /// </summary>
         System.Windows.Controls.Canvas pointtrscreen;
         public MenuScreen MenuForm;
-        ServiceReference1.Service1Client logging = new ServiceReference1.Service1Client();
+        ServiceReference1.Service1Client serviceClient = new ServiceReference1.Service1Client();
         public string resultptr = string.Empty;
         string memId = string.Empty;
         string pin = string.Empty;
@@ -378,7 +378,7 @@ namespace DalneVo
                          }
                          // The server replies with "0" for a password change, "1" for a pin
                          // change, "ERROR" to shut down, or a message that is shown as it is.
-                         resultptr = logging.ChangePin_Password(transferdata);
+                         resultptr = serviceClient.ChangePin_Password(transferdata);
                          if (resultptr == "0")
                              Ptrmsg.Text = "Password Change Successfully!";
                          else if (resultptr == "1")

@@ -26,7 +26,7 @@ namespace DalneVo
     /// </summary>
     public partial class MenuScreen : Window
     {
-        Service1Client logging = new Service1Client();
+        Service1Client serviceClient = new Service1Client();
         public MainWindow MainForm;
 
         #region Declare
@@ -396,7 +396,7 @@ namespace DalneVo
                 if (Getbal.Trim().StartsWith("OK"))
                 {
                     String Desg = ClassSession.Designation;
-                    string balpts = logging.GetAmount(Desg);
+                    string balpts = serviceClient.GetAmount(Desg);
                     if (balpts != string.Empty)
                     {
                         txtbalpts.Text = balpts;
@@ -553,7 +553,7 @@ namespace DalneVo
                 DataRowView dr = (DataRowView)ls[i];
                 // Each row is sent as its own call with the transfer id and amount. A reply other
                 // than "OK" leaves the row in the list for the refresh below to report again.
-                string status = logging.GetReceiveblerow(ClassSession.Uname, dr.Row["PontTransferId"].ToString(), dr.Row["Amount"].ToString());
+                string status = serviceClient.GetReceiveblerow(ClassSession.Uname, dr.Row["PontTransferId"].ToString(), dr.Row["Amount"].ToString());
                 if (status == "OK")
                 {
                     dr.Delete();
@@ -565,7 +565,7 @@ namespace DalneVo
                 }
             }
             String Desg = ClassSession.Designation;
-            string balpts = logging.GetAmount(Desg);
+            string balpts = serviceClient.GetAmount(Desg);
             if (balpts != string.Empty) txtbalpts.Text = balpts;
             GetTrans();
             flaggigpreq = false;
@@ -594,7 +594,7 @@ namespace DalneVo
             for (int i = 0; i < ls.Count; )
             {
                 DataRowView dr = (DataRowView)ls[i];
-                string status = logging.GetRecRejectrow(dr.Row["ToAccountNo"].ToString(), dr.Row["PontTransferId"].ToString(), dr.Row["Amount"].ToString());
+                string status = serviceClient.GetRecRejectrow(dr.Row["ToAccountNo"].ToString(), dr.Row["PontTransferId"].ToString(), dr.Row["Amount"].ToString());
                 if (status == "OK")
                 {
                     dr.Delete();
@@ -606,7 +606,7 @@ namespace DalneVo
                 }
             }
             String Desg = ClassSession.Designation;
-            string balpts = logging.GetAmount(Desg);
+            string balpts = serviceClient.GetAmount(Desg);
             if (balpts != string.Empty) txtbalpts.Text = balpts;
             GetTrans();
             flaggigpreq = false;
@@ -632,7 +632,7 @@ namespace DalneVo
             for (int i = 0; i < ls.Count; )
             {
                 DataRowView dr = (DataRowView)ls[i];
-                string status = logging.GetTranferrejectrow(ClassSession.Uname, dr.Row["PontTransferId"].ToString(), dr.Row["Amount"].ToString());
+                string status = serviceClient.GetTranferrejectrow(ClassSession.Uname, dr.Row["PontTransferId"].ToString(), dr.Row["Amount"].ToString());
                 if (status == "OK")
                 {
                     dr.Delete();
@@ -644,7 +644,7 @@ namespace DalneVo
                 }
             }
             String Desg = ClassSession.Designation;
-            string balpts = logging.GetAmount(Desg);
+            string balpts = serviceClient.GetAmount(Desg);
             if (balpts != string.Empty) txtbalpts.Text = balpts;
             GetTrans();
             flaggigpreq = false;
@@ -681,7 +681,7 @@ namespace DalneVo
             try
             {
                 String Desg = ClassSession.Designation;
-                string balpts = logging.GetAmount(Desg);
+                string balpts = serviceClient.GetAmount(Desg);
                 if (balpts != string.Empty) txtbalpts.Text = balpts;
             }
             catch (Exception ex)
@@ -784,7 +784,7 @@ namespace DalneVo
             flaggigpreq = false;
             loginid.Text = ClassSession.Uname;
             String Desg = ClassSession.Designation;
-            string balpts = logging.GetAmount(Desg);
+            string balpts = serviceClient.GetAmount(Desg);
             if (balpts != string.Empty) txtbalpts.Text = balpts;
             game = "1";
             GetTrans();
@@ -803,10 +803,10 @@ namespace DalneVo
                 // The server's current session id for this user must match the one held locally.
                 // If it differs or comes back empty, the session has ended elsewhere and the whole
                 // process exits without asking.
-                string balpts = logging.GetSesstionId(Uname);
-                if (balpts != string.Empty)
+                string sessionId = serviceClient.GetSesstionId(Uname);
+                if (sessionId != string.Empty)
                 {
-                    if (balpts == ClassSession.SessionId)
+                    if (sessionId == ClassSession.SessionId)
                     {
                         GetBalanceReq();
                         GetTrans();

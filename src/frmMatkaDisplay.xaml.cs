@@ -24,7 +24,7 @@ namespace DalneVo
         /// Client for the bet message; BindRecord opens its own separate client for the token
         /// record.
         /// </summary>
-        DalneVo.ServiceReference1.Service1Client logging = new ServiceReference1.Service1Client();
+        DalneVo.ServiceReference1.Service1Client serviceClient = new ServiceReference1.Service1Client();
         /// <summary>
         /// Holds the token row, its bets and the single barcode image that the report binds to.
         /// </summary>
@@ -56,7 +56,7 @@ namespace DalneVo
         /// </summary>
         protected override void OnClosed(EventArgs e)
         {
-            logging.Abort();
+            serviceClient.Abort();
             base.OnClosed(e);
         }
         private void btnView_Click(object sender, RoutedEventArgs e)
@@ -232,7 +232,7 @@ namespace DalneVo
         /// </summary>
         protected void BindRecord()
         {
-            string msg = logging.Message(TokenNo);
+            string msg = serviceClient.Message(TokenNo);
             string[] NoString = null, AString = null, BString = null;
             // An empty message leaves every table unchanged, so both buttons then do nothing.
             if (msg != string.Empty)

@@ -25,7 +25,7 @@ namespace DalneVo
         private bool flagreq;
         private bool blink_ptmsgflag;
 
-        Service1Client logging = new Service1Client();
+        Service1Client serviceClient = new Service1Client();
         public string resultptr = string.Empty;
         string To_memId = string.Empty;
         string pin = string.Empty;
@@ -58,7 +58,7 @@ namespace DalneVo
         protected override void OnClosed(EventArgs e)
         {
             timer_ptmsg.Stop();
-            logging.Abort();
+            serviceClient.Abort();
             base.OnClosed(e);
         }
 
@@ -344,7 +344,7 @@ namespace DalneVo
             string resp;
             try
             {
-                resp = logging.PointTransferCheck(bal);
+                resp = serviceClient.PointTransferCheck(bal);
             }
             catch (Exception)
             {
@@ -430,7 +430,7 @@ namespace DalneVo
                            
                     string tb = txttomember.Text + ","
                          + txtpin.Password + "," + ClassSession.Uname + "," + txtamt.Text + "," + Admintype;
-                    string vv = logging.PointTransferCheskAmount(tb);
+                    string vv = serviceClient.PointTransferCheskAmount(tb);
 
                     if (vv == "1")           
                             resultptr = vv;

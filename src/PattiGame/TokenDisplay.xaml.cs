@@ -20,7 +20,7 @@ namespace DalneVo.PattiGame
     public partial class TokenDisplay : Window
     {
         Barcode b = new Barcode();
-        Service1Client logging = new Service1Client();
+        Service1Client serviceClient = new Service1Client();
         OnlineCasinoDataSet ds = new OnlineCasinoDataSet();
         String TokenNo = "";
 
@@ -45,7 +45,7 @@ namespace DalneVo.PattiGame
         /// </summary>
         protected override void OnClosed(EventArgs e)
         {
-            logging.Abort();
+            serviceClient.Abort();
             base.OnClosed(e);
         }
 
@@ -193,7 +193,7 @@ namespace DalneVo.PattiGame
         /// </summary>
         protected void BindRecord()
         {
-            string pmessage = logging.PMessage(TokenNo);
+            string pmessage = serviceClient.PMessage(TokenNo);
             string[] bet = null;
 
             // An empty reply leaves TokenBets as it was, so View and Print do nothing while it has
