@@ -340,11 +340,11 @@ namespace DalneVo
                 return false;
             }
 
-            string bal = txtpin.Password + "," + ClassSession.Uname;
+            string pinCheck = txtpin.Password + "," + ClassSession.Uname;
             string resp;
             try
             {
-                resp = serviceClient.PointTransferCheck(bal);
+                resp = serviceClient.PointTransferCheck(pinCheck);
             }
             catch (Exception)
             {
@@ -428,15 +428,15 @@ namespace DalneVo
                         && (txtamt.Text != string.Empty))
                 {
                            
-                    string tb = txttomember.Text + ","
+                    string transfer = txttomember.Text + ","
                          + txtpin.Password + "," + ClassSession.Uname + "," + txtamt.Text + "," + Admintype;
-                    string vv = serviceClient.PointTransferCheskAmount(tb);
+                    string reply = serviceClient.PointTransferCheskAmount(transfer);
 
-                    if (vv == "1")           
-                            resultptr = vv;
-                    else if (vv == "ERROR")
+                    if (reply == "1")           
+                            resultptr = reply;
+                    else if (reply == "ERROR")
                         Environment.Exit(0);
-                    else resultptr = vv;                    
+                    else resultptr = reply;                    
                                        
                 }
 
